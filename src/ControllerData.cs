@@ -1,4 +1,3 @@
-using ChilkatDotNet2;
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using ChilkatDotNet2;
 using NorleRio;
 using Telerik.WinControls;
 

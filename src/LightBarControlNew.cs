@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
-using NetGex;
-using CustomDataTypes;
 using Telerik.WinControls.Primitives;
 using Telerik.WinControls.UI.Localization;
 using System.Data.SqlClient;

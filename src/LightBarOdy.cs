@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Daldadex.Ignition.Common;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

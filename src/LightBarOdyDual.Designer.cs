@@ -542,7 +542,7 @@ namespace LightBarSystem
 			this.lampArrow6d.SquareCorners = true;
 			this.lampArrow6d.TabIndex = 27;
 			this.lampArrow6d.TabStop = false;
-			this.lampArrow6d.Text = "T7";
+			this.lampArrow6d.Text = "T6";
 			// 
 			// lampArrow6c
 			// 

@@ -72,7 +72,7 @@ namespace LightBarSystem
                         Status[o].Names.Add(buttonName);
                     o++;
                 }
-                foreach (bool outFlag in e.OutExp1)
+                foreach (bool outFlag in e.OutExp2)
                 {
                     if (outFlag)
                         Status[o].Names.Add(buttonName);

@@ -498,11 +498,10 @@ namespace LightBarSystem
 
         private void saveFileDialog_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            string path = Path.GetDirectoryName(saveFileDialog.FileName) + "\\";
-            // This is a plain string match, so FLASH_DATAPATH must end with a backslash and be
-            // written exactly as the dialog reports the folder; any other spelling is rejected.
-            // Cancelling keeps the dialog open for another choice.
-            if (path != NorleRio.Settings.FLASH_DATAPATH)
+            string path = Path.GetDirectoryName(saveFileDialog.FileName);
+            // The folder must be FLASH_DATAPATH, both compared as full paths without a trailing
+            // separator. Cancelling keeps the dialog open for another choice.
+            if (Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) != Path.GetFullPath(NorleRio.Settings.FLASH_DATAPATH).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar))
             {
                 System.Windows.Forms.MessageBox.Show(
                     "Your Flash Sequence file MUST BE saved in: " + NorleRio.Settings.FLASH_DATAPATH,

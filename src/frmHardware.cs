@@ -178,7 +178,7 @@ namespace LightBarSystem
                     kc.AddKeypad(new KeypadRotary());
                     break;
                 case 5:
-                    kc.AddKeypad(new KeypadAST5500());
+                    kc.AddKeypad(new KeypadSmall());
                     break;
                 case 6:
                     kc.AddKeypad(new KeypadRotSlide());

@@ -350,9 +350,11 @@ namespace LightBarSystem
 
         private void saveFileDialog_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // The chosen folder must be exactly PROGRAM_DATAPATH. This comparison and the file
-            // path built in SaveLightBar both rely on PROGRAM_DATAPATH ending in a backslash.
-            if (Path.GetDirectoryName(saveFileDialog.FileName) + @"\" != Settings.PROGRAM_DATAPATH)
+            // The chosen folder must be exactly PROGRAM_DATAPATH. Both are compared as full paths
+            // without a trailing separator; the file path built in SaveLightBar relies on
+            // PROGRAM_DATAPATH ending in a separator.
+            if (Path.GetFullPath(Path.GetDirectoryName(saveFileDialog.FileName)).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) !=
+                Path.GetFullPath(Settings.PROGRAM_DATAPATH).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar))
             {
                 MessageBox.Show("Your Light Bar file MUST BE saved in: " + Settings.PROGRAM_DATAPATH,
                     "Invalid File Path",
@@ -416,7 +418,7 @@ namespace LightBarSystem
                 this.Text = String.Format("K&&T LightBar Designer: {0}", FileName);
                 LightBar loadLB = LightBar.Load(FileName);
                 lbarType = loadLB.LightBarType;
-                if (lbarType == LightBarEnum.Standard || lbarType == LightBarEnum.StandardNew)
+                if (CountCanChange && (lbarType == LightBarEnum.Standard || lbarType == LightBarEnum.StandardNew))
                 {
                     CountCanChange = true;
                 }
@@ -457,7 +459,7 @@ namespace LightBarSystem
                     spnRearLights.Maximum = 8;
                 }
                 lightBarControl1 = (ILightBar)lbcCtl;
-                if (lbarType == LightBarEnum.Standard || lbarType == LightBarEnum.StandardNew)
+                if (CountCanChange && (lbarType == LightBarEnum.Standard || lbarType == LightBarEnum.StandardNew))
                 {
                     CountCanChange = true;
                 }

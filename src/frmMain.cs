@@ -497,7 +497,7 @@ namespace LightBarSystem
             {
                 bool doneOutput = false;
                 string line = string.Format("{0},", sd.Name);
-                if (lightBar.LightBarType == LightBarEnum.Original || lightBar.LightBarType == LightBarEnum.StandardNew)
+                if (lightBar.LightBarType == LightBarEnum.Standard || lightBar.LightBarType == LightBarEnum.StandardNew)
                 {
                     if (sd.Module >= 9)
                         line += string.Format("L{0},", sd.Module + 1);

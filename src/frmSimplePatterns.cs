@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
+using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.IO;
 
@@ -103,13 +104,13 @@ namespace LightBarSystem
                             {
                                 if (thisLamp.On1)
                                 {
-                                    lamps.Remove(lamps.Find(lno => lno == (ndx1 * 2)));
+                                    lamps.Remove(ndx1 * 2);
 
                                     // A single lamp is stored under both of its indices, so
                                     // turning off the first half also drops the second index.
                                     if (thisLamp.SingleLamp)
                                     {
-                                        lamps.Remove(lamps.Find(lno => lno == (ndx1 * 2 + 1)));
+                                        lamps.Remove(ndx1 * 2 + 1);
                                     }
                                 }
                                 else
@@ -124,7 +125,7 @@ namespace LightBarSystem
                                 ndx1 = ndx1 * 2 + 1;
                                 if (thisLamp.On2)
                                 {
-                                    lamps.Remove(lamps.Find(lno => lno == (ndx1)));
+                                    lamps.Remove(ndx1);
                                 }
                                 else
                                     lamps.Add(ndx1);
@@ -640,7 +641,7 @@ namespace LightBarSystem
             int ln = pnlProperties.Width - wd - 4;
 
             pnlProperties.Controls.Add(NewLabel(3, ht, "Sequence"));
-            pnlProperties.Controls.Add(NewTextBox(wd, ht, ln, node.Text, ProgramText_Changed));
+            pnlProperties.Controls.Add(NewTextBox(wd, ht, ln, node.Text, NameText_Changed));
         }
 
         void PopGroupProperties(RadTreeNode parentNode, FlashGroup grp)
@@ -822,9 +823,9 @@ namespace LightBarSystem
 
         private void saveFileDialog_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // The folder must match the bar's program folder as an exact string; any other folder
-            // cancels the dialog.
-            if (Path.GetDirectoryName(saveFileDialog.FileName) != Path.Combine(NorleRio.Settings.PROGRAM_DATAPATH, this.LightBarName))
+            // The folder must be the bar's program folder, both compared as full paths without a
+            // trailing separator; any other folder cancels the dialog.
+            if (Path.GetFullPath(Path.GetDirectoryName(saveFileDialog.FileName)).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) != Path.GetFullPath(Path.Combine(NorleRio.Settings.PROGRAM_DATAPATH, this.LightBarName)).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar))
             {
                 MessageBox.Show("Your Flash Program file MUST BE saved in: " + Path.Combine(NorleRio.Settings.PROGRAM_DATAPATH, this.LightBarName), "Invalid File Path", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 e.Cancel = true;

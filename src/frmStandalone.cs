@@ -329,10 +329,10 @@ namespace LightBarSystem
 
         private void saveFileDialog_FileOk(object sender, CancelEventArgs e)
         {
-            // The chosen folder plus a backslash is compared as a plain string with
-            // STAND_ALONE_DATAPATH. The setting must end with a backslash and match the folder's
-            // spelling and case, or every save is refused.
-            if( Path.GetDirectoryName(saveFileDialog.FileName) + "\\" != NorleRio.Settings.STAND_ALONE_DATAPATH)
+            // The chosen folder and STAND_ALONE_DATAPATH are compared as full paths without a
+            // trailing separator, so the save is refused only when the folder differs.
+            if (Path.GetFullPath(Path.GetDirectoryName(saveFileDialog.FileName)).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) !=
+                Path.GetFullPath(NorleRio.Settings.STAND_ALONE_DATAPATH).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar))
             {
                 MessageBox.Show("Your Stand-Alone LightBar MUST BE saved in: " + NorleRio.Settings.STAND_ALONE_DATAPATH, "Invalid File Path", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 e.Cancel = true;

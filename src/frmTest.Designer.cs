@@ -21,13 +21,13 @@ namespace LightBarSystem
         private ToolWindow wndKeyPad;
         private System.Windows.Forms.ImageList imageList1;
         private PanelRounded pnlKeypad;
-        private ButtonLit btnYelp;
+        private NorleRio.ButtonLit btnYelp;
         private RadPanel pnlButtons;
-        private ButtonLit btnWail;
+        private NorleRio.ButtonLit btnWail;
         private ourRadio radYelp;
         private ourRadio radWail;
         private ourRadio ourRadio1;
-        private ButtonLit btnDir;
+        private NorleRio.ButtonLit btnDir;
         private RadPanel pnlOutputs;
         private RadLabel radLabel4;
         private RadLabel radLabel5;

@@ -32,15 +32,15 @@ namespace LightBarSystem
 
             foreach (Control c in pnlKeypad.Controls)
             {
-                if (c is ButtonLit)
+                if (c is NorleRio.ButtonLit)
                 {
                     InputData dat = new InputData();
                     // Three slots each, one per radio in the Buttons and Outputs panels, matched
                     // by position in the lists built below.
                     dat.Buttons= new OutState[3];
-                    dat.Outputs = new OutState[3];
+                    dat.Outputs = new bool[3];
                     dat.Name = c.Text;
-                    ((ButtonLit)c).Tag = dat;
+                    ((NorleRio.ButtonLit)c).Tag = dat;
                 }
             }
 
@@ -154,9 +154,9 @@ namespace LightBarSystem
                 buttons[i++].State = s;
             }
             i = 0;
-            foreach (OutState s in currKeyData.Outputs)
+            foreach (bool s in currKeyData.Outputs)
             {
-                outputs[i++].State = s;
+                outputs[i++].State = s ? OutState.On : OutState.None;
             }
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace LightBarSystem
                 i = 0;
                 foreach (ourRadio r in outputs)
                 {
-                    currKeyData.Outputs[i++] = r.State;
+                    currKeyData.Outputs[i++] = r.State == OutState.On;
                 }
             }
         }
@@ -185,13 +185,13 @@ namespace LightBarSystem
             foreach (Control c in pnlKeypad.Controls)
             {
                 // Only one keypad key stays lit; the clicked key keeps its own state.
-                if (c is ButtonLit && c != sender)
-                    ((ButtonLit)c).Selected = false;
+                if (c is NorleRio.ButtonLit && c != sender)
+                    ((NorleRio.ButtonLit)c).Selected = false;
             }
             // Save must come before the swap so the edits made on screen go to the key being left,
             // not the one being entered.
             SaveState();
-            currKeyData = (InputData)((ButtonLit)sender).Tag;
+            currKeyData = (InputData)((NorleRio.ButtonLit)sender).Tag;
             UpdateStates();
         }
 

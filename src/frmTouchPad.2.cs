@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using Telerik.WinControls;
+using Telerik.WinControls.Enumerations;
 using Telerik.WinControls.UI;
 
 using NorleRio;
@@ -17,7 +18,7 @@ namespace LightBarSystem
 	{
 		/// <summary>
 		/// Fills the program grid and light bar controls from currKeyData, creating a default
-		/// LightBarParam(1) when the key has none. Options stay disabled unless at least one
+		/// LightBarParam(15) when the key has none. Options stay disabled unless at least one
 		/// program slot holds a name.
 		/// </summary>
 		private void UpdateLightBar()
@@ -25,7 +26,7 @@ namespace LightBarSystem
 			bool enabled = false;
 			if (currKeyData.LightBar == null)
 			{
-				currKeyData.LightBar = new LightBarParam(1);
+				currKeyData.LightBar = new LightBarParam(15);
 			}
 			// The grid's rows are rebuilt, one per slot in Names, so row position is the program
 			// priority, starting at 1.

@@ -486,6 +486,7 @@ namespace LightBarSystem
             this.pagInputs.Name = "pagInputs";
             this.pagInputs.Size = new System.Drawing.Size(777, 210);
             this.pagInputs.Text = "Inputs";
+            this.pagInputs.Resize += new System.EventHandler(this.pagInputs_Resize);
             // 
             // inpControl1
             // 
@@ -2145,6 +2146,7 @@ namespace LightBarSystem
             this.txtPriority.TabStop = false;
             this.txtPriority.Text = "0";
             this.txtPriority.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPriority.Leave += new System.EventHandler(this.txtPriority_Leave);
             // 
             // chkDimmed
             // 
@@ -2510,6 +2512,7 @@ namespace LightBarSystem
             this.Text = "Edit";
             this.ThemeName = "ControlDefault";
             this.Load += new System.EventHandler(this.frmTouchPad_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTouchPad_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.pnlTop)).EndInit();
             this.pnlTop.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pagSelect)).EndInit();
