@@ -188,10 +188,19 @@ namespace Telerik.WinControls.UI
         }
     }
 
+    /// <summary>A text box that, with MaskType Numeric, lets the user type only a whole number.</summary>
     public class RadMaskedEditBox : MaskedTextBox, ISupportInitialize
     {
-        /// <summary>Recorded only; the box takes any text.</summary>
         public MaskType MaskType { get; set; }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (MaskType == MaskType.Numeric && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '-')
+            {
+                e.Handled = true;
+            }
+            base.OnKeyPress(e);
+        }
 
         public void BeginInit()
         {

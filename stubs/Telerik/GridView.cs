@@ -384,6 +384,16 @@ namespace Telerik.WinControls.UI
             }
         }
 
+        public void BeginInit()
+        {
+            ((ISupportInitialize)this).BeginInit();
+        }
+
+        public void EndInit()
+        {
+            ((ISupportInitialize)this).EndInit();
+        }
+
         /// <summary>A cell value that the column cannot show is left as it is, without a message.</summary>
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
         {

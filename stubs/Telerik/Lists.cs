@@ -4,6 +4,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI.Data
@@ -30,6 +31,7 @@ namespace Telerik.WinControls.UI
     public class RadListDataItem
     {
         private string text = string.Empty;
+        private bool enabled = true;
 
         public RadListDataItem()
         {
@@ -63,8 +65,22 @@ namespace Telerik.WinControls.UI
 
         public object Tag { get; set; }
 
-        /// <summary>Recorded only: the Windows Forms lists cannot grey out one entry.</summary>
-        public bool Enabled { get; set; } = true;
+        /// <summary>
+        /// A disabled entry is shown grey in a drop-down list and the user cannot pick it; the
+        /// code still can.
+        /// </summary>
+        public bool Enabled
+        {
+            get { return enabled; }
+            set
+            {
+                enabled = value;
+                if (Owner != null)
+                {
+                    Owner.RefreshItem(this);
+                }
+            }
+        }
 
         /// <summary>Recorded only.</summary>
         public bool TextWrap { get; set; }
@@ -160,9 +176,13 @@ namespace Telerik.WinControls.UI
 
         public new event PositionChangedEventHandler SelectedIndexChanged;
 
+        private int currentIndex = -1;
+        private int previousIndex = -1;
+
         public RadDropDownList()
         {
             items = new RadListDataItemCollection(this);
+            DrawMode = DrawMode.OwnerDrawFixed;
         }
 
         public new RadListDataItemCollection Items
@@ -187,8 +207,37 @@ namespace Telerik.WinControls.UI
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
+            previousIndex = currentIndex;
+            currentIndex = SelectedIndex;
             base.OnSelectedIndexChanged(e);
             SelectedIndexChanged?.Invoke(this, new PositionChangedEventArgs(SelectedIndex));
+        }
+
+        /// <summary>A disabled entry picked by the user is undone.</summary>
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            RadListDataItem item = SelectedItem;
+            if (item != null && !item.Enabled)
+            {
+                // The selection change may or may not have been reported yet.
+                SelectedIndex = SelectedIndex == currentIndex ? previousIndex : currentIndex;
+                return;
+            }
+            base.OnSelectionChangeCommitted(e);
+        }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0 && e.Index < items.Count)
+            {
+                RadListDataItem item = items[e.Index];
+                Color color = !item.Enabled ? SystemColors.GrayText
+                    : (e.State & DrawItemState.Selected) != 0 ? SystemColors.HighlightText : ForeColor;
+                TextRenderer.DrawText(e.Graphics, item.Text, Font, e.Bounds, color, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+            }
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
         }
 
         /// <summary>The selected entry stays selected when an entry is put in before it.</summary>

@@ -188,8 +188,15 @@ namespace Telerik.WinControls.UI
         public StripViewButtons StripButtons { get; set; }
     }
 
-    public class RadPageViewPage : TabPage
+    public class RadPageViewPage : TabPage, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 
     /// <summary>Pages of a RadPageView, read from its tab pages.</summary>

@@ -21,28 +21,30 @@ namespace Telerik.WinControls.UI
 
     public delegate void TreeViewContextMenuOpeningEventHandler(object sender, TreeViewContextMenuOpeningEventArgs e);
 
-    /// <summary>Raised before a tree's context menu opens; Cancel keeps it shut.</summary>
+    /// <summary>
+    /// Raised on a right click in a tree. The tree has no menu of its own, so a handler shows the
+    /// menu it wants and sets Cancel.
+    /// </summary>
     public class TreeViewContextMenuOpeningEventArgs : CancelEventArgs
     {
-        public TreeViewContextMenuOpeningEventArgs(RadTreeNode node, RadContextMenu menu)
+        public TreeViewContextMenuOpeningEventArgs(RadTreeNode node)
         {
             Node = node;
-            Menu = menu;
         }
 
         public RadTreeNode Node { get; private set; }
-
-        public RadContextMenu Menu { get; private set; }
     }
 
     /// <summary>The child nodes of a tree or node, typed as RadTreeNode.</summary>
     public class RadTreeNodeCollection : IEnumerable<RadTreeNode>
     {
         private readonly TreeNodeCollection nodes;
+        private readonly Func<TreeView> tree;
 
-        internal RadTreeNodeCollection(TreeNodeCollection nodes)
+        internal RadTreeNodeCollection(TreeNodeCollection nodes, Func<TreeView> tree)
         {
             this.nodes = nodes;
+            this.tree = tree;
         }
 
         public int Count
@@ -68,6 +70,11 @@ namespace Telerik.WinControls.UI
         public void Clear()
         {
             nodes.Clear();
+            RadTreeView radTree = tree() as RadTreeView;
+            if (radTree != null)
+            {
+                radTree.NotifySelection();
+            }
         }
 
         public IEnumerator<RadTreeNode> GetEnumerator()
@@ -99,12 +106,23 @@ namespace Telerik.WinControls.UI
 
         public new RadTreeNodeCollection Nodes
         {
-            get { return nodes ?? (nodes = new RadTreeNodeCollection(base.Nodes)); }
+            get { return nodes ?? (nodes = new RadTreeNodeCollection(base.Nodes, () => TreeView)); }
         }
 
         public new RadTreeNode Parent
         {
             get { return base.Parent as RadTreeNode; }
+        }
+
+        /// <summary>Takes the node out of its tree; the tree reports a selection lost with it.</summary>
+        public new void Remove()
+        {
+            RadTreeView tree = TreeView as RadTreeView;
+            base.Remove();
+            if (tree != null)
+            {
+                tree.NotifySelection();
+            }
         }
 
         /// <summary>Whether this is the tree's selected node; setting false clears the selection if so.</summary>
@@ -132,8 +150,8 @@ namespace Telerik.WinControls.UI
 
     /// <summary>
     /// A tree of RadTreeNodes. SelectedNodeChanged comes whenever the selected node changes, by the
-    /// user or the code. A right click selects the node under the pointer and raises
-    /// ContextMenuOpening; unless cancelled, RadContextMenu (if set) is shown there.
+    /// user or the code; removing or clearing nodes that held the selection counts as a change. A
+    /// right click selects the node under the pointer and raises ContextMenuOpening.
     /// </summary>
     public class RadTreeView : TreeView, ISupportInitialize
     {
@@ -150,7 +168,7 @@ namespace Telerik.WinControls.UI
 
         public new RadTreeNodeCollection Nodes
         {
-            get { return nodes ?? (nodes = new RadTreeNodeCollection(base.Nodes)); }
+            get { return nodes ?? (nodes = new RadTreeNodeCollection(base.Nodes, () => this)); }
         }
 
         public new RadTreeNode SelectedNode
@@ -163,15 +181,13 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        public RadContextMenu RadContextMenu { get; set; }
-
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
             base.OnAfterSelect(e);
             NotifySelection();
         }
 
-        private void NotifySelection()
+        internal void NotifySelection()
         {
             TreeNode current = base.SelectedNode;
             if (current != lastSelected)
@@ -191,12 +207,7 @@ namespace Telerik.WinControls.UI
                 {
                     SelectedNode = node;
                 }
-                TreeViewContextMenuOpeningEventArgs args = new TreeViewContextMenuOpeningEventArgs(node, RadContextMenu);
-                ContextMenuOpening?.Invoke(this, args);
-                if (!args.Cancel && args.Menu != null)
-                {
-                    args.Menu.Show(PointToScreen(e.Location));
-                }
+                ContextMenuOpening?.Invoke(this, new TreeViewContextMenuOpeningEventArgs(node));
             }
         }
 

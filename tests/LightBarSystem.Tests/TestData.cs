@@ -6,6 +6,9 @@ using System.Runtime.Serialization;
 using LightBarSystem;
 using NorleRio;
 
+// The forms share one message loop, the open-form list and the dialog driver: one test at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LightBarSystem.Tests
 {
     /// <summary>
