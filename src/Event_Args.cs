@@ -23,19 +23,9 @@ namespace LightBarSystem
   }
 
   /// <summary>
-  /// Something dropped on a key: the key, its data index and the drop itself.
+  /// Something dropped on a key; nothing raises it yet.
   /// </summary>
   public class ButtonDragDropEventArgs : System.EventArgs
   {
-    public readonly ButtonLit Button;
-    public readonly int ButtonIndex;
-    public readonly DragEventArgs DragArgs;
-
-    public ButtonDragDropEventArgs(ButtonLit button, int buttonIndex, DragEventArgs dragArgs)
-    {
-      Button = button;
-      ButtonIndex = buttonIndex;
-      DragArgs = dragArgs;
-    }
   }
 }

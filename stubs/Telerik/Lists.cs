@@ -205,6 +205,17 @@ namespace Telerik.WinControls.UI
         /// <summary>Recorded only: items stay in the order they were added.</summary>
         public SortStyle SortStyle { get; set; }
 
+        /// <summary>A position past the last item (0 in an empty list, say) selects nothing new.</summary>
+        public new int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set
+            {
+                if (value < items.Count)
+                    base.SelectedIndex = value;
+            }
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             previousIndex = currentIndex;

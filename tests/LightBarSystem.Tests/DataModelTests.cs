@@ -45,7 +45,8 @@ namespace LightBarSystem.Tests
         [Fact]
         public void Touch_pad_export_writes_checked_lines_with_the_light_bar_block()
         {
-            TestData.WriteBar("tpbar", 4, 2);
+            // Both halves of the lamp with TabIndex 0 dimmable, and the second half of TabIndex 1.
+            LightBar lb = TestData.WriteBar("tpbar", 4, 2, change: b => b.Dimmable[0] = b.Dimmable[1] = b.Dimmable[3] = true);
             TestData.WriteSequence("tpseq");
             TestData.WriteProgram("tpbar", "Prog A", "tpseq");
             ControllerData c = NewController("unit1", 8, 0);
@@ -67,7 +68,10 @@ namespace LightBarSystem.Tests
             Assert.StartsWith("B|0|0|0|0|0|0|0|0^", lines[k + 1]);
             Assert.StartsWith("O|F|F|F|T|", lines[k + 3]);
             Assert.Equal(8 + 16 + 10 + 3 + 16, lines.Count(l => l.StartsWith("O|")));
-            Assert.StartsWith("L0|1|4|2|3|6|TF|F|T|F|T|F^", lines.Single(l => l.StartsWith("L0|")));
+            // The counts, the dim level, then every dimmable flag, the first followed by the road alert option (F).
+            string[] flags = lb.Dimmable.Select(d => d ? "T" : "F").ToArray();
+            flags[0] += "F";
+            Assert.StartsWith("L0|1|4|2|" + lb.DimLevel + "|" + flags.Length + "|" + string.Join("|", flags) + "^", lines.Single(l => l.StartsWith("L0|")));
             Assert.StartsWith("F1|0|1^", lines.Single(l => l.StartsWith("F1|")));
             Assert.Contains(lines, l => l.StartsWith("G"));
             Assert.Contains(lines, l => l.StartsWith("t"));
@@ -76,7 +80,7 @@ namespace LightBarSystem.Tests
         [Fact]
         public void Stand_alone_export_writes_the_bar_then_one_Q_line_per_input()
         {
-            TestData.WriteBar("sabar", 3, 3);
+            LightBar lb = TestData.WriteBar("sabar", 3, 3);
             TestData.WriteSequence("saseq");
             TestData.WriteProgram("sabar", "Beta", "saseq");
             StandAloneLightBarData sa = new StandAloneLightBarData { LightBarName = "sabar", Inputs = new LightBarParam[15] };
@@ -89,7 +93,7 @@ namespace LightBarSystem.Tests
             Assert.Equal(string.Empty, sa.Export(dir));
 
             List<string> lines = TestData.CheckCrcLines(Path.Combine(dir, "standlb.spp"));
-            Assert.StartsWith("L0|1|3|3|3|6|", lines[0]);
+            Assert.StartsWith("L0|1|3|3|" + lb.DimLevel + "|" + lb.Dimmable.Length + "|", lines[0]);
             Assert.Single(lines, l => l.StartsWith("F"));
             List<string> q = lines.Where(l => l.StartsWith("Q|")).ToList();
             Assert.Equal(15, q.Count);
@@ -126,9 +130,9 @@ namespace LightBarSystem.Tests
             sa.Save(Settings.STAND_ALONE_DATAPATH, "rt");
             Assert.Equal(SwitchStateLB.Timer, StandAloneLightBarData.Load(Settings.STAND_ALONE_DATAPATH, "rt").Inputs[0].SwitchType);
 
-            LightBar lb = TestData.WriteBar("rtbar", 2, 1);
+            LightBar lb = TestData.WriteBar("rtbar", 2, 2, change: b => b.Dimmable[1] = true);
             LightBar lb2 = LightBar.Load("rtbar");
-            Assert.Equal(new[] { true, false, true }, lb2.Dimmable);
+            Assert.Equal(lb.Dimmable, lb2.Dimmable);
             Assert.Equal(lb.ModuleName, lb2.ModuleName);
 
             TestData.WriteSequence("rtseq");

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using LightBarSystem;
-using NorleRio;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -17,34 +15,6 @@ namespace LightBarSystem.Tests
         public KeypadTests()
         {
             TestData.NewFolder();
-            CopyLabels();
-        }
-
-        /// <summary>
-        /// The shipped key label list in the data folder, as the README says (frmMain warns at start
-        /// while it is missing). Settings is read only here, after TestData has set the folder.
-        /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void CopyLabels()
-        {
-            string labels = Settings.DEFAULT_DATAPATH + "TouchPadLabels.tpl";
-            if (!File.Exists(labels))
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TouchPadLabels.tpl"), labels);
-        }
-
-        /// <summary>A new standard bar as the designer makes it (one entry per drawn lamp).</summary>
-        private static void WriteBar(string name)
-        {
-            LightBar lb;
-            using (RadForm parent = new RadForm())
-            using (frmLightBar f = new frmLightBar { lbarType = LightBarEnum.Standard, FormParent = parent })
-            {
-                f.Show();
-                lb = f.MakeLightBar();
-            }
-            using (FileStream fs = File.Create(Settings.PROGRAM_DATAPATH + name + ".lbc"))
-                new DataContractSerializer(typeof(LightBar)).WriteObject(fs, lb);
-            Directory.CreateDirectory(Settings.PROGRAM_DATAPATH + name);
         }
 
         [Fact]
@@ -161,7 +131,7 @@ namespace LightBarSystem.Tests
         [Fact]
         public void Input_panel_SelectedButton_raises_ButtonPressed_as_the_stand_alone_editor_loads()
         {
-            WriteBar("keypadbar");
+            TestData.WriteBar("keypadbar");
             using (Ui ui = new Ui())
             using (RadForm parent = new RadForm())
             using (frmLightBar lb = new frmLightBar())

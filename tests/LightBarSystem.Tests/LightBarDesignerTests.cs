@@ -17,10 +17,6 @@ namespace LightBarSystem.Tests
         // The data folder is shared by the whole run, so each test names its files apart.
         private readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
 
-        // What went wrong inside answers to dialogs: kept and thrown after the dialog is closed,
-        // since an exception inside the dialog's loop would leave it open.
-        private readonly List<Exception> errors = new List<Exception>();
-
         public LightBarDesignerTests()
         {
             TestData.NewFolder();
@@ -71,7 +67,7 @@ namespace LightBarSystem.Tests
                 Select(list, pad);
                 ui.Box(DialogResult.Yes).Box(DialogResult.OK);
                 Ui.Click(f, "cmdDelete");
-                Done(ui);
+                ui.Done();
                 Assert.Contains(free, ui.Boxes[1]);
                 Assert.Contains("Touch Pad system(s) \"" + pad + "\"", ui.Boxes[3]);
                 Assert.True(File.Exists(Settings.PROGRAM_DATAPATH + pad + ".lbc"));
@@ -86,7 +82,7 @@ namespace LightBarSystem.Tests
             using (Ui ui = new Ui())
             {
                 f.Show();
-                Reply<frmSelectType>(ui, d =>
+                ui.Answer<frmSelectType>(d =>
                 {
                     Assert.Equal(Enum.GetNames(typeof(LightBarEnum)), d.cboType.Items.Select(i => i.Text));
                     // Without Odyseey only the standard types can be chosen.
@@ -95,15 +91,15 @@ namespace LightBarSystem.Tests
                     d.cboType.SelectedIndex = (int)LightBarEnum.StandardNew;
                     Ui.Click(d, "btnOk");
                 });
-                Reply<frmLightBar>(ui, lb =>
+                ui.Answer<frmLightBar>(lb =>
                 {
                     Assert.IsType<LightBarControlNew>(Ui.Get<ILightBar>(lb, "lightBarControl1"));
                     Assert.False(f.Visible);
-                    AnswerSaveDialog(ui, lb, Settings.PROGRAM_DATAPATH + name + ".lbc");
+                    ui.FileName(Settings.PROGRAM_DATAPATH + name + ".lbc");
                     Ui.Click(lb, "cmdSaveAndExit");
                 });
                 Ui.Click(f, "cmdNew");
-                Done(ui);
+                ui.Done();
                 Assert.Equal(LightBarEnum.StandardNew, LightBar.Load(name).LightBarType);
                 Assert.Equal(name, Ui.Get<RadListView>(f, "lstLightBars").SelectedItem.Text);
                 Assert.True(f.Visible);
@@ -114,13 +110,14 @@ namespace LightBarSystem.Tests
         public void Edit_opens_the_selected_bar_in_the_designer()
         {
             string name = "bar" + id;
-            DesignBar(name, 3, 5);
+            // Every second half red (3): a new bar's are blue (1).
+            TestData.WriteBar(name, 3, 5, change: b => b.LampColor2 = b.LampColor2.Select(c => 3).ToArray());
             using (frmOpenLightBar f = new frmOpenLightBar { Odyseey = true })
             using (Ui ui = new Ui())
             {
                 f.Show();
                 Select(Ui.Get<RadListView>(f, "lstLightBars"), name);
-                Reply<frmLightBar>(ui, lb =>
+                ui.Answer<frmLightBar>(lb =>
                 {
                     Assert.Equal(3m, Ui.Get<RadSpinEditor>(lb, "spnFrontLights").Value);
                     Assert.Equal(5m, Ui.Get<RadSpinEditor>(lb, "spnRearLights").Value);
@@ -129,7 +126,7 @@ namespace LightBarSystem.Tests
                     Ui.Click(lb, "cmdQuit");
                 });
                 Ui.Click(f, "cmdEdit");
-                Done(ui);
+                ui.Done();
             }
         }
 
@@ -138,14 +135,12 @@ namespace LightBarSystem.Tests
         {
             string std = "std" + id, ody = "ody" + id;
             TestData.WriteBar(std, 4, 4);
-            LightBar odyBar = TestData.WriteBar(ody, 4, 4);
-            odyBar.LightBarType = LightBarEnum.Odyssey;
-            WriteBarFile(odyBar, ody);
+            TestData.WriteBar(ody, type: LightBarEnum.Odyssey);
             // As the main window opens it for a new stand-alone system.
             using (frmOpenLightBar f = new frmOpenLightBar { Odyseey = false, HideNone = true })
             using (Ui ui = new Ui())
             {
-                Reply<frmOpenLightBar>(ui, d =>
+                ui.Answer<frmOpenLightBar>(d =>
                 {
                     RadListView list = Ui.Get<RadListView>(d, "lstLightBars");
                     Assert.Contains(std, Texts(list));
@@ -156,7 +151,7 @@ namespace LightBarSystem.Tests
                     Ui.Click(d, "cmdEditLightBarPrograms");
                 }).Box(DialogResult.OK);
                 Assert.Equal(DialogResult.OK, f.ShowDialog());
-                Done(ui);
+                ui.Done();
                 Assert.Equal("Please select a light bar from the list", ui.Boxes[0]);
                 Assert.Equal(std, f.lstLightBars.SelectedItem.Text);
             }
@@ -192,9 +187,9 @@ namespace LightBarSystem.Tests
                 Assert.False(c.SingleLamp);
                 Drop(c, 0, 200);
 
-                AnswerSaveDialog(ui, f, Settings.PROGRAM_DATAPATH + name + ".lbc");
+                ui.FileName(Settings.PROGRAM_DATAPATH + name + ".lbc");
                 Ui.Click(f, "cmdSaveAndExit");
-                Done(ui);
+                ui.Done();
 
                 LightBar lb = LightBar.Load(name);
                 Assert.True(Directory.Exists(Settings.PROGRAM_DATAPATH + name));
@@ -233,19 +228,18 @@ namespace LightBarSystem.Tests
             {
                 foreach (LightBarEnum type in Enum.GetValues(typeof(LightBarEnum)))
                 {
-                    LightBar made;
                     using (frmLightBar f = new frmLightBar { lbarType = type, FormParent = parent })
                     {
                         f.Show();
                         ILightBar bar = Ui.Get<ILightBar>(f, "lightBarControl1");
                         Assert.IsType(controls[type], bar);
                         Assert.Contains((Control)bar, f.Controls.Cast<Control>());
-                        made = f.MakeLightBar();
+                        LightBar made = f.MakeLightBar();
                         Assert.Equal(type, made.LightBarType);
                         Assert.NotEmpty(made.LampColor1);
                         Assert.Equal(bar.GetControls.Count, made.LampColor1.Length);
-                        WriteBarFile(made, "t" + type + id);
                     }
+                    LightBar saved = TestData.WriteBar("t" + type + id, type: type);
                     using (frmLightBar f = new frmLightBar { FileName = "t" + type + id, FormParent = parent })
                     {
                         f.Show();
@@ -254,11 +248,11 @@ namespace LightBarSystem.Tests
                         // Added to the form only once the saved lamps are laid out.
                         Assert.Contains((Control)bar, f.Controls.Cast<Control>());
                         LightBar again = f.MakeLightBar();
-                        Assert.Equal(made.LampColor1, again.LampColor1);
-                        Assert.Equal(made.ModuleName, again.ModuleName);
+                        Assert.Equal(saved.LampColor1, again.LampColor1);
+                        Assert.Equal(saved.ModuleName, again.ModuleName);
                     }
                 }
-                Done(ui);
+                ui.Done();
             }
         }
 
@@ -283,7 +277,7 @@ namespace LightBarSystem.Tests
                 LightBar lb = f.MakeLightBar();
                 Assert.Equal(76, lb.Dimmable.Length);
                 Assert.Equal(new[] { 5, 40 }, Enumerable.Range(0, 76).Where(i => lb.Dimmable[i]));
-                Done(ui);
+                ui.Done();
             }
         }
 
@@ -319,7 +313,7 @@ namespace LightBarSystem.Tests
                 Assert.True(lamp.SingleLamp);
                 Drop(lamp, 0, 201);
                 Assert.False(lamp.SingleLamp);
-                Done(ui);
+                ui.Done();
             }
         }
 
@@ -334,7 +328,7 @@ namespace LightBarSystem.Tests
                 string[] names = f.MakeLightBar().ModuleName;
                 Assert.Single(names, "T6");
                 Assert.Single(names, "T7");
-                Done(ui);
+                ui.Done();
             }
         }
 
@@ -342,7 +336,7 @@ namespace LightBarSystem.Tests
         public void A_callers_CountCanChange_false_is_kept()
         {
             string name = "bar" + id;
-            DesignBar(name, 4, 4);
+            TestData.WriteBar(name, 4, 4);
             using (RadForm parent = new RadForm())
             using (Ui ui = new Ui())
             {
@@ -356,7 +350,7 @@ namespace LightBarSystem.Tests
                         Assert.Equal(canChange, Ui.Get<RadSpinEditor>(f, "spnRearLights").Enabled);
                     }
                 }
-                Done(ui);
+                ui.Done();
             }
         }
 
@@ -364,66 +358,21 @@ namespace LightBarSystem.Tests
         public void Save_As_accepts_the_data_folder_and_refuses_another()
         {
             string name = "bar" + id, copy = "copy" + id;
-            DesignBar(name, 4, 4);
+            TestData.WriteBar(name, 4, 4);
             string other = TestData.NewFolder();
             using (RadForm parent = new RadForm())
             using (frmLightBar f = new frmLightBar { FileName = name, FormParent = parent })
             using (Ui ui = new Ui())
             {
                 f.Show();
-                SaveFileDialog dialog = Ui.Get<SaveFileDialog>(f, "saveFileDialog");
-                Reply(ui, "DialogForm", d =>
-                {
-                    SaveDialogChoose(dialog, Path.Combine(other, copy + ".lbc"));
-                    Assert.True(d.Visible);
-                    SaveDialogChoose(dialog, Settings.PROGRAM_DATAPATH + copy + ".lbc");
-                }).Box(DialogResult.OK);
+                ui.FileName(Path.Combine(other, copy + ".lbc"), Settings.PROGRAM_DATAPATH + copy + ".lbc").Box(DialogResult.OK);
                 Ui.Click(f, "cmdSaveAs");
-                Done(ui);
+                ui.Done();
                 Assert.StartsWith("Your Light Bar file MUST BE saved in", ui.Boxes[0]);
                 Assert.False(File.Exists(Path.Combine(other, copy + ".lbc")));
                 Assert.Equal(4, LightBar.Load(copy).FrontCount);
                 Assert.Equal(copy, f.FileName);
             }
-        }
-
-        /// <summary>
-        /// Queues an answer whose failures are kept for Done and which always ends its dialog, so
-        /// a failing check never leaves a modal dialog open.
-        /// </summary>
-        private Ui Reply<T>(Ui ui, Action<T> act) where T : Form
-        {
-            return Reply(ui, typeof(T).Name, d => act((T)d));
-        }
-
-        private Ui Reply(Ui ui, string typeName, Action<Form> act)
-        {
-            // Run from the dialog's own loop after the driver's timer tick: under Mono the timer
-            // does not tick again while its tick is running, so a dialog opened from inside the
-            // tick would never be answered.
-            return ui.Answer(typeName, d => d.BeginInvoke(new Action(() =>
-            {
-                try
-                {
-                    act(d);
-                }
-                catch (Exception ex)
-                {
-                    errors.Add(ex);
-                }
-                finally
-                {
-                    if (d.DialogResult == DialogResult.None)
-                        d.DialogResult = DialogResult.Cancel;
-                }
-            })));
-        }
-
-        private void Done(Ui ui)
-        {
-            if (errors.Count > 0)
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(errors[0]).Throw();
-            ui.Done();
         }
 
         private static void Select(RadListView list, string text)
@@ -434,32 +383,6 @@ namespace LightBarSystem.Tests
         private static string[] Texts(RadListView list)
         {
             return list.Items.Cast<ListViewDataItem>().Select(i => i.Text).ToArray();
-        }
-
-        /// <summary>
-        /// A standard bar as the designer saves it (the arrays hold every lamp of the control, the
-        /// fixed ones too), with every second half coloured Red.
-        /// </summary>
-        private static void DesignBar(string name, int front, int rear)
-        {
-            using (RadForm parent = new RadForm())
-            using (frmLightBar f = new frmLightBar { lbarType = LightBarEnum.Standard, FormParent = parent })
-            using (Ui ui = new Ui())
-            {
-                f.Show();
-                ui.Done();
-                Ui.Get<RadSpinEditor>(f, "spnFrontLights").Value = front;
-                Ui.Get<RadSpinEditor>(f, "spnRearLights").Value = rear;
-                LightBar lb = f.MakeLightBar();
-                lb.LampColor2 = lb.LampColor2.Select(c => 3).ToArray();
-                WriteBarFile(lb, name);
-            }
-        }
-
-        private static void WriteBarFile(LightBar lb, string name)
-        {
-            using (FileStream fs = File.Create(Settings.PROGRAM_DATAPATH + name + ".lbc"))
-                new DataContractSerializer(typeof(LightBar)).WriteObject(fs, lb);
         }
 
         /// <summary>A point inside the given half (0 or 1) of a lamp, in its client coordinates.</summary>
@@ -503,19 +426,6 @@ namespace LightBarSystem.Tests
         {
             ClickItem(list, text);
             return Ui.Get<int>(f, "itemIndex");
-        }
-
-        /// <summary>Types a file name in the open save dialog and presses its Save button.</summary>
-        private static void SaveDialogChoose(SaveFileDialog dialog, string path)
-        {
-            Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-            Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
-        }
-
-        private void AnswerSaveDialog(Ui ui, frmLightBar f, string path)
-        {
-            SaveFileDialog dialog = Ui.Get<SaveFileDialog>(f, "saveFileDialog");
-            Reply(ui, "DialogForm", d => SaveDialogChoose(dialog, path));
         }
     }
 }

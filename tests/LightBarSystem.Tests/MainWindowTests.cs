@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using LightBarSystem;
 using NorleRio;
@@ -21,86 +19,21 @@ namespace LightBarSystem.Tests
     /// </summary>
     public class MainWindowTests
     {
-        private readonly List<Exception> faults = new List<Exception>();
-
         public MainWindowTests()
         {
             TestData.NewFolder();
-            CopyLabels();
-        }
-
-        /// <summary>
-        /// As the README says, the shipped key label list is copied into the data folder (frmMain
-        /// warns at start while it is missing). Settings is read only here, after TestData has set
-        /// the folder (see TestData.MakeFolders).
-        /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void CopyLabels()
-        {
-            string labels = Settings.DEFAULT_DATAPATH + "TouchPadLabels.tpl";
-            if (!File.Exists(labels))
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TouchPadLabels.tpl"), labels);
-        }
-
-        /// <summary>
-        /// Answers the next dialog of type T. Mono fires no timer again while its Tick runs, so the
-        /// answer runs just after Ui's tick (posted to the dialog), where the dialogs it opens in
-        /// turn are answered too; a fault in it closes the dialog and fails the test in Done.
-        /// </summary>
-        private Ui On<T>(Ui ui, Action<T> act) where T : Form
-        {
-            return ui.Answer<T>(d => Later(d, () => act(d)));
-        }
-
-        private void Later(Form d, Action act)
-        {
-            d.BeginInvoke((Action)(() =>
-            {
-                try
-                {
-                    act();
-                }
-                catch (Exception ex)
-                {
-                    faults.Add(ex);
-                    // Every dialog open is closed, so that the test ends.
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(o => o.Modal).ToList())
-                        open.DialogResult = DialogResult.Cancel;
-                }
-            }));
-        }
-
-        private void Done(Ui ui)
-        {
-            ui.Done();
-            if (faults.Count > 0)
-                throw new Exception("fault in an answer", faults[0]);
-        }
-
-        /// <summary>Answers the next file dialog as a user who types each path in turn and presses Open/Save.</summary>
-        private Ui FileDialog(Ui ui, params string[] paths)
-        {
-            return ui.Answer("DialogForm", f => Later(f, () =>
-            {
-                FileDialog d = Ui.Get<FileDialog>(f, "owner");
-                foreach (string path in paths)
-                {
-                    Ui.Get<ComboBox>(d, "fileNameComboBox").Text = path;
-                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(d, new object[] { null, EventArgs.Empty });
-                }
-            }));
         }
 
         /// <summary>Answers the next folder browser as a user who picks folder and presses OK; shown gets the folder it came up with.</summary>
-        private Ui Folder(Ui ui, string folder, Action<string> shown = null)
+        private static Ui Folder(Ui ui, string folder, Action<string> shown = null)
         {
-            return ui.Answer("DialogForm", f => Later(f, () =>
+            return ui.Answer("DialogForm", f =>
             {
                 FolderBrowserDialog d = Ui.Get<FolderBrowserDialog>(f, "owner");
                 shown?.Invoke(d.SelectedPath);
                 d.SelectedPath = folder;
                 Ui.Click(d, "okButton");
-            }));
+            });
         }
 
         private static void Select(frmMain f, string name)
@@ -139,47 +72,11 @@ namespace LightBarSystem.Tests
             sa.Save(Settings.STAND_ALONE_DATAPATH, name);
         }
 
-        /// <summary>
-        /// A standard bar as frmLightBar saves it: one colour and module entry per lamp of the
-        /// drawn bar (its fixed lamps too), blue over red, with a program folder.
-        /// </summary>
-        private static void WriteBar(string name, int front, int rear, LightBarEnum type = LightBarEnum.Standard)
-        {
-            LightBarControl drawn = new LightBarControl();
-            int n;
-            using (frmLightBar colours = new frmLightBar())
-            {
-                drawn.lstColours = colours.lstColours;
-                drawn.CreateLights(true, front);
-                drawn.CreateLights(false, rear);
-                n = drawn.GetControls.Count;
-            }
-            SaveBar(name, new LightBar
-            {
-                FrontCount = front,
-                RearCount = rear,
-                LightBarType = type,
-                LampColor1 = Enumerable.Repeat(1, n).ToArray(),
-                LampColor2 = Enumerable.Repeat(3, n).ToArray(),
-                ModuleNumber = drawn.ModuleNumber,
-                ModuleName = drawn.ModuleName,
-                Dimmable = new bool[76],
-                SingleModule = new bool[n],
-            });
-            Directory.CreateDirectory(Settings.PROGRAM_DATAPATH + name);
-        }
-
         private static void WriteBarWithProgram(string bar, string program)
         {
-            WriteBar(bar, 4, 2);
+            TestData.WriteBar(bar, 4, 2);
             TestData.WriteSequence(bar + "seq");
             TestData.WriteProgram(bar, program, bar + "seq");
-        }
-
-        private static void SaveBar(string name, LightBar lb)
-        {
-            using (FileStream fs = File.Create(Settings.PROGRAM_DATAPATH + name + ".lbc"))
-                new DataContractSerializer(typeof(LightBar)).WriteObject(fs, lb);
         }
 
         private static ControllerData Load(string name)
@@ -196,23 +93,23 @@ namespace LightBarSystem.Tests
             using (Ui ui = new Ui())
             {
                 f.Show();
-                On<frmNewSystem>(ui, d =>
+                ui.Answer<frmNewSystem>(d =>
                 {
                     d.radTouchPad.ToggleState = ToggleState.On;
                     Ui.Click(d, "btnOk");
                 });
-                On<frmHardware>(ui, d =>
+                ui.Answer<frmHardware>(d =>
                 {
                     d.lstTouchPads.SelectedIndex = 1;
                     Ui.Get<RadCheckBox>(d, "chkLightBar").Checked = true;
                     Ui.Click(d, "cmdSaveAndExit");
                 });
-                On<frmName>(ui, d =>
+                ui.Answer<frmName>(d =>
                 {
                     d.txtName.Text = "mw new pad";
                     Ui.Click(d, "btnOk");
                 });
-                On<frmAssignKeys>(ui, d =>
+                ui.Answer<frmAssignKeys>(d =>
                 {
                     List<ButtonLit> keys = Ui.Get<List<ButtonLit>>(d, "keys");
                     ListBox labels = Ui.Get<ListBox>(d, "lstLabels");
@@ -227,7 +124,7 @@ namespace LightBarSystem.Tests
                     Ui.Click(d, "btnOk");
                 });
                 Ui.Click(f, "cmdNew");
-                Done(ui);
+                ui.Done();
 
                 Assert.Equal(File.ReadAllLines(Settings.DEFAULT_DATAPATH + "TouchPadLabels.tpl").Where(l => l.Trim() != "").ToArray(), labelsShown);
                 Assert.Equal("Park;Kill", keyText);
@@ -246,25 +143,25 @@ namespace LightBarSystem.Tests
         public void New_stand_alone_offers_standard_bars_only_and_saves_the_slb_in_the_data_folder()
         {
             WriteBarWithProgram("mwsabar", "Cruise");
-            WriteBar("mwodybar", 2, 2, LightBarEnum.Odyssey);
+            TestData.WriteBar("mwodybar", type: LightBarEnum.Odyssey);
             string elsewhere = TestData.NewFolder();
             string[] bars = null;
             using (frmMain f = new frmMain())
             using (Ui ui = new Ui())
             {
                 f.Show();
-                On<frmNewSystem>(ui, d =>
+                ui.Answer<frmNewSystem>(d =>
                 {
                     d.radStandAlone.ToggleState = ToggleState.On;
                     Ui.Click(d, "btnOk");
                 });
-                On<frmOpenLightBar>(ui, d =>
+                ui.Answer<frmOpenLightBar>(d =>
                 {
                     bars = d.lstLightBars.Items.Select(i => i.Text).ToArray();
                     d.lstLightBars.SelectedItem = d.lstLightBars.Items.First(i => i.Text == "mwsabar");
                     Ui.Click(d, "cmdEditLightBarPrograms");
                 });
-                On<frmStandalone>(ui, d =>
+                ui.Answer<frmStandalone>(d =>
                 {
                     inpLBControl inputs = Ui.Get<inpLBControl>(d, "inpLBControl1");
                     inputs.SelectedButton = inputs.Buttons[4];
@@ -274,10 +171,10 @@ namespace LightBarSystem.Tests
                     Ui.Click(d, "cmdSaveAndExit");
                 });
                 // A folder other than the stand-alone folder is refused, then the data folder passes.
-                FileDialog(ui, Path.Combine(elsewhere, "mw new sa.slb"), Settings.STAND_ALONE_DATAPATH + "mw new sa.slb");
+                ui.FileName(Path.Combine(elsewhere, "mw new sa.slb"), Settings.STAND_ALONE_DATAPATH + "mw new sa.slb");
                 ui.Box(DialogResult.OK);
                 Ui.Click(f, "cmdNew");
-                Done(ui);
+                ui.Done();
 
                 Assert.Contains("mwsabar", bars);
                 Assert.DoesNotContain("mwodybar", bars);
@@ -305,7 +202,7 @@ namespace LightBarSystem.Tests
             {
                 f.Show();
                 Select(f, "mw edit pad");
-                On<frmTouchPad>(ui, d =>
+                ui.Answer<frmTouchPad>(d =>
                 {
                     ButtonLit[] keys = Ui.Get<KeypadControl>(d, "keypadControl").Buttons;
                     Press(keys[1]);
@@ -321,7 +218,7 @@ namespace LightBarSystem.Tests
                 });
                 ui.Box(DialogResult.No);
                 Ui.Click(f, "cmdOpen");
-                Done(ui);
+                ui.Done();
                 Assert.Contains("Changes were made", ui.Boxes[0]);
             }
 
@@ -344,7 +241,7 @@ namespace LightBarSystem.Tests
             {
                 f.Show();
                 Select(f, "mw edit sa");
-                On<frmStandalone>(ui, d =>
+                ui.Answer<frmStandalone>(d =>
                 {
                     inpLBControl inputs = Ui.Get<inpLBControl>(d, "inpLBControl1");
                     inputs.SelectedButton = inputs.Buttons[6];
@@ -358,7 +255,7 @@ namespace LightBarSystem.Tests
                 Folder(ui, folder);
                 ui.Box(DialogResult.OK);
                 Ui.Click(f, "cmdOpen");
-                Done(ui);
+                ui.Done();
                 Assert.Contains("standlb.spp saved", ui.Boxes[0]);
             }
 
@@ -386,7 +283,7 @@ namespace LightBarSystem.Tests
                 Ui.Click(f, "cmdDelete");
                 Select(f, "mw del sa");
                 Ui.Click(f, "cmdDelete");
-                Done(ui);
+                ui.Done();
 
                 Assert.False(File.Exists(frmMain.GetControllerPathName("mw del pad")));
                 Assert.False(File.Exists(frmMain.GetStandAlonePathName("mw del sa")));
@@ -410,7 +307,7 @@ namespace LightBarSystem.Tests
             using (Ui ui = new Ui())
             {
                 f.Show();
-                On<frmName>(ui, d =>
+                ui.Answer<frmName>(d =>
                 {
                     offered = d.chkRemoveLightBarReference.Visible;
                     proposed = d.txtName.Text;
@@ -422,7 +319,7 @@ namespace LightBarSystem.Tests
                 ui.Box(DialogResult.OK);
                 Select(f, "mw as pad");
                 Ui.Click(f, "cmdSaveAs");
-                On<frmName>(ui, d =>
+                ui.Answer<frmName>(d =>
                 {
                     d.txtName.Text = "mw as bare";
                     d.chkRemoveLightBarReference.Checked = true;
@@ -430,10 +327,10 @@ namespace LightBarSystem.Tests
                 });
                 Select(f, "mw as pad");
                 Ui.Click(f, "cmdSaveAs");
-                On<frmName>(ui, d => Ui.Click(d, "btnOk"));
+                ui.Answer<frmName>(d => Ui.Click(d, "btnOk"));
                 Select(f, "mw as sa");
                 Ui.Click(f, "cmdSaveAs");
-                Done(ui);
+                ui.Done();
                 Assert.Contains("already exists", ui.Boxes[0]);
             }
 
@@ -452,19 +349,47 @@ namespace LightBarSystem.Tests
         }
 
         [Fact]
+        public void Export_writes_name_tpp_or_standlb_spp_into_the_chosen_folder_and_remembers_it()
+        {
+            frmMain.SaveController(NewSystem("mw exp pad"));
+            WriteBarWithProgram("mwexpbar", "Cruise");
+            WriteStandAlone("mw exp sa", "mwexpbar");
+            string first = TestData.NewFolder(), second = TestData.NewFolder();
+            string shownSecond = null;
+            Properties.Settings.Default.FlashFolder = string.Empty;
+            using (frmMain f = new frmMain())
+            using (Ui ui = new Ui())
+            {
+                f.Show();
+                Folder(ui, first).Box(DialogResult.OK);
+                Select(f, "mw exp pad");
+                Ui.Click(f, "cmdExport");
+                // frmMain keeps one folder browser: it shows again, on the folder last chosen.
+                Folder(ui, second, p => shownSecond = p).Box(DialogResult.OK);
+                Select(f, "mw exp sa");
+                Ui.Click(f, "cmdExport");
+                ui.Done();
+                Assert.Contains("mw exp pad.tpp saved", ui.Boxes[0]);
+            }
+
+
+            Assert.StartsWith("C|1|mw exp pad|1|", TestData.CheckCrcLines(Path.Combine(first, "mw exp pad.tpp"))[0]);
+            Assert.Equal(first, shownSecond);
+            Assert.Equal(15, TestData.CheckCrcLines(Path.Combine(second, "standlb.spp")).Count(l => l.StartsWith("Q|")));
+            Assert.Equal(second, Properties.Settings.Default.FlashFolder);
+        }
+
+        [Fact]
         public void Light_bar_spreadsheet_writes_one_line_a_module_in_name_order()
         {
-            SaveBar("mwcsvbar", new LightBar
+            // The sheet reads only the module arrays: three modules of known names, numbers and colours.
+            TestData.WriteBar("mwcsvbar", change: b =>
             {
-                FrontCount = 2,
-                RearCount = 1,
-                LightBarType = LightBarEnum.Standard,
-                ModuleName = new[] { "Rear", "Front B", "Front A" },
-                ModuleNumber = new[] { 0, 9, 1 },
-                LampColor1 = new[] { 1, 3, 0 },
-                LampColor2 = new[] { 3, 3, 4 },
-                SingleModule = new[] { false, true, false },
-                Dimmable = new bool[76],
+                b.ModuleName = new[] { "Rear", "Front B", "Front A" };
+                b.ModuleNumber = new[] { 0, 9, 1 };
+                b.LampColor1 = new[] { 1, 3, 0 };
+                b.LampColor2 = new[] { 3, 3, 4 };
+                b.SingleModule = new[] { false, true, false };
             });
             frmMain.SaveController(NewSystem("mw csv pad", "mwcsvbar"));
             frmMain.SaveController(NewSystem("mw csv none"));
@@ -473,14 +398,14 @@ namespace LightBarSystem.Tests
             using (Ui ui = new Ui())
             {
                 f.Show();
-                FileDialog(ui, sheet);
+                ui.FileName(sheet);
                 ui.Box(DialogResult.No);
                 Select(f, "mw csv pad");
                 Ui.Click(f, "cmdLightBarSpreadSheet");
                 ui.Box(DialogResult.OK);
                 Select(f, "mw csv none");
                 Ui.Click(f, "cmdLightBarSpreadSheet");
-                Done(ui);
+                ui.Done();
                 Assert.Contains("not configured", ui.Boxes[1]);
             }
 
@@ -494,6 +419,48 @@ namespace LightBarSystem.Tests
         }
 
         [Fact]
+        public void Setup_zip_brings_a_system_and_its_bar_back_into_a_data_folder_without_them()
+        {
+            WriteBarWithProgram("mwzipbar", "Zip Prog");
+            frmMain.SaveController(NewSystem("mw zip pad", "mwzipbar"));
+            WriteStandAlone("mw zip sa", "mwzipbar");
+            string folder = TestData.NewFolder();
+            string[] files =
+            {
+                frmMain.GetControllerPathName("mw zip pad"),
+                frmMain.GetStandAlonePathName("mw zip sa"),
+                Settings.PROGRAM_DATAPATH + "mwzipbar.lbc",
+                Settings.PROGRAM_DATAPATH + "mwzipbar" + Path.DirectorySeparatorChar + "Zip Prog.lbp",
+                Settings.FLASH_DATAPATH + "mwzipbarseq.fls",
+            };
+            using (frmMain f = new frmMain())
+            using (Ui ui = new Ui())
+            {
+                f.Show();
+                // frmMain keeps one save and one open dialog: each shows again for the second system.
+                foreach (string name in new[] { "mw zip pad", "mw zip sa" })
+                {
+                    ui.FileName(Path.Combine(folder, name + ".zip")).Box(DialogResult.No);
+                    Select(f, name);
+                    Ui.Click(f, "cmdExportZip");
+                }
+                foreach (string file in files)
+                    File.Delete(file);
+                foreach (string name in new[] { "mw zip pad", "mw zip sa" })
+                {
+                    ui.FileName(Path.Combine(folder, name + ".zip")).Box(DialogResult.OK);
+                    Ui.Click(f, "cmdImportZip");
+                    Assert.Equal(name, Ui.Get<RadListView>(f, "lstControllers").SelectedItem.Text);
+                }
+                ui.Done();
+                Assert.Equal("Imported setup 'mw zip sa'", ui.Boxes[3]);
+            }
+
+            Assert.All(files, file => Assert.True(File.Exists(file), file));
+            Assert.Equal("mwzipbar", Load("mw zip pad").LightBarName);
+        }
+
+        [Fact]
         public void Touch_pad_editor_gives_a_key_without_light_bar_data_15_program_slots()
         {
             ControllerData c = NewSystem("mw nolb pad");
@@ -504,9 +471,9 @@ namespace LightBarSystem.Tests
             {
                 f.Show();
                 Select(f, "mw nolb pad");
-                On<frmTouchPad>(ui, d => Ui.Click(d, "btnSaveExit"));
+                ui.Answer<frmTouchPad>(d => Ui.Click(d, "btnSaveExit"));
                 Ui.Click(f, "cmdOpen");
-                Done(ui);
+                ui.Done();
             }
 
             Assert.Equal(15, Load("mw nolb pad").TouchPadData[0].LightBar.Names.Length);
@@ -525,14 +492,14 @@ namespace LightBarSystem.Tests
             {
                 f.Show();
                 Select(f, "mw exp2 pad");
-                On<frmTouchPad>(ui, d =>
+                ui.Answer<frmTouchPad>(d =>
                 {
                     exp1 = Ui.Get<List<RadCheckBox>>(d, "outputsExp1")[1].ButtonElement.ToolTipText;
                     exp2 = Ui.Get<List<RadCheckBox>>(d, "outputsExp2")[1].ButtonElement.ToolTipText;
                     Ui.Click(d, "btnCancel");
                 });
                 Ui.Click(f, "cmdOpen");
-                Done(ui);
+                ui.Done();
             }
 
             Assert.Equal(string.Empty, exp1);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Windows.Forms;
 using LightBarSystem;
 using NorleRio;
@@ -17,7 +16,6 @@ namespace LightBarSystem.Tests
     {
         // The data folder is shared by the whole run, so each test names its files apart.
         private readonly string id = Guid.NewGuid().ToString("N").Substring(0, 8);
-        private readonly List<Exception> laterFailures = new List<Exception>();
 
         public ProgramsTests()
         {
@@ -29,9 +27,9 @@ namespace LightBarSystem.Tests
         {
             string name = "seq" + id;
             // As frmSelectFlash opens it for New: no file name.
+            using (Ui ui = new Ui())
             using (RadForm parent = new RadForm())
             using (frmFlashEdit f = new frmFlashEdit { FormParent = parent })
-            using (Ui ui = new Ui())
             {
                 f.Show();
                 Assert.False(parent.Visible);
@@ -62,18 +60,18 @@ namespace LightBarSystem.Tests
                 Ui.Click(f, "cmdDelete");
                 Assert.Equal(new[] { "Arrow", "MultiFlash", "FixedDelay" }, steps.Items.Select(i => i.Text));
 
-                AnswerSaveDialog(ui, f, Settings.FLASH_DATAPATH + name + ".fls");
+                ui.FileName(Settings.FLASH_DATAPATH + name + ".fls");
                 Ui.Click(f, "cmdSaveAndExit");
-                ui.Done();
                 Assert.Equal(name, f.FileName);
-            }
 
-            FlashStep[] saved = FlashProgram.Load(name).Steps;
-            Assert.Equal(new[] { FlashPattern.Arrow, FlashPattern.MultiFlash, FlashPattern.FixedDelay }, saved.Select(s => s.Pattern).ToArray());
-            Assert.Equal(new[] { 90, 1, 1 }, new[] { saved[0].Rate, saved[0].iValue1, saved[0].Repeat });
-            FlashStep m = saved[1];
-            Assert.Equal(new[] { 120, 40, 20, 3, 3, 4 }, new[] { m.Rate, m.DutyCycle, m.iValue1, m.iValue2, m.iValue4, m.Repeat });
-            Assert.Equal(new[] { 250, 1 }, new[] { saved[2].Rate, saved[2].iValue1 });
+                FlashStep[] saved = FlashProgram.Load(name).Steps;
+                Assert.Equal(new[] { FlashPattern.Arrow, FlashPattern.MultiFlash, FlashPattern.FixedDelay }, saved.Select(s => s.Pattern).ToArray());
+                Assert.Equal(new[] { 90, 1, 1 }, new[] { saved[0].Rate, saved[0].iValue1, saved[0].Repeat });
+                FlashStep m = saved[1];
+                Assert.Equal(new[] { 120, 40, 20, 3, 3, 4 }, new[] { m.Rate, m.DutyCycle, m.iValue1, m.iValue2, m.iValue4, m.Repeat });
+                Assert.Equal(new[] { 250, 1 }, new[] { saved[2].Rate, saved[2].iValue1 });
+                ui.Done();
+            }
         }
 
         [Fact]
@@ -87,21 +85,21 @@ namespace LightBarSystem.Tests
             using (frmSelectFlash f = new frmSelectFlash { FormParent = parent, SelItem = b })
             using (Ui ui = new Ui())
             {
-                ui.Answer<frmSelectFlash>(d => Later(d, () =>
+                ui.Answer<frmSelectFlash>(d =>
                 {
                     RadListControl list = d.lstFlashSequences;
                     Assert.Contains(a, Texts(list));
                     Assert.Equal(b, list.SelectedItem.Text);
                     Assert.False(parent.Visible);
 
-                    ui.Answer<frmFlashEdit>(e => Later(e, () =>
+                    ui.Answer<frmFlashEdit>(e =>
                     {
                         Assert.Equal(string.Empty, e.FileName);
                         Assert.False(d.Visible);
                         Ui.Click(e, "cmdAddStep");
-                        AnswerSaveDialog(ui, e, Settings.FLASH_DATAPATH + made + ".fls");
+                        ui.FileName(Settings.FLASH_DATAPATH + made + ".fls");
                         Ui.Click(e, "cmdSaveAndExit");
-                    }));
+                    });
                     Ui.Click(d, "btnNew");
                     Assert.True(d.Visible);
                     Assert.Equal(made, list.SelectedItem.Text);
@@ -119,9 +117,8 @@ namespace LightBarSystem.Tests
                     Assert.True(d.Visible);
                     list.SelectedIndex = list.Items.IndexOf(made);
                     Ui.Click(d, "btnOk");
-                }));
+                });
                 DialogResult result = f.ShowDialog();
-                ThrowLaterFailure();
                 ui.Done();
                 Assert.Equal(DialogResult.OK, result);
                 Assert.Contains(a, ui.Boxes[0]);
@@ -135,7 +132,7 @@ namespace LightBarSystem.Tests
         public void A_program_with_a_lamp_group_and_a_sequence_group_saves_reads_back_and_exports()
         {
             string bar = "pbar" + id, fixedSeq = "pfix" + id, flashSeq = "pfl" + id;
-            LightBar lb = WriteBar(bar, -1);
+            LightBar lb = TestData.WriteBar(bar);
             new FlashProgram { Steps = new[] { new FlashStep { Pattern = FlashPattern.FixedDelay, Rate = 200, iValue1 = 1, Repeat = 3 } } }.Save(fixedSeq);
             new FlashProgram { Steps = new[] { new FlashStep { Pattern = FlashPattern.SingleFlash, Rate = 60, DutyCycle = 50, Repeat = 2 } } }.Save(flashSeq);
             using (Ui ui = new Ui())
@@ -162,37 +159,37 @@ namespace LightBarSystem.Tests
                 PickPattern(panel, flashSeq);
 
                 Ui.Click(f, "cmdSave");
+
+                ProgramFile pf = ProgramFile.Load(Settings.PROGRAM_DATAPATH + bar, "Program_1");
+                FlashGroup g = pf.FlashGroups.Single();
+                Assert.Equal("Lamp_Group_1", g.Name);
+                Assert.Equal(new[] { 0, 3 }, g.Lamps);
+                Assert.Equal(fixedSeq, g.Sequence.FlashSequenceName);
+                Assert.Equal(2, g.Sequence.RateFact);
+                FlashSyncGroup s = pf.FlashSyncGroups.Single();
+                Assert.Equal("Sequence_1", s.Name);
+                Assert.Equal(new[] { 4 }, s.flashGroups.Single().Lamps);
+                Assert.Equal(flashSeq, s.flashGroups.Single().Sequence.FlashSequenceName);
+
+                string file = Path.Combine(TestData.NewFolder(), "export.txt");
+                ushort crc = 0;
+                using (StreamWriter sw = new StreamWriter(file))
+                {
+                    LightBar.Export(sw, bar, new List<string> { "Program_1" }, false, ref crc);
+                    sw.WriteLine("Z|" + crc);
+                }
+                List<string> lines = TestData.CheckCrcLines(file);
+                Assert.StartsWith(string.Format("L0|1|{0}|{1}|", lb.FrontCount, lb.RearCount), lines[0]);
+                // Speed 2 runs the 200 ms delay at 1.5 times: 300 ms. The single flash at 60 fpm and
+                // 50% is 500 ms on, 500 ms off, then a closing off step of at least 1 ms.
+                Assert.Equal(new[]
+                {
+                    "F1|0|2",
+                    "G2|1", "P3|3|1", "N4|2|300|0|T|3|T",
+                    "G5|1", "P6|2|3", "N7|1|500|4|T", "N8|1|500|4|F", "N9|1|1|4|F",
+                }, lines.Skip(1).Take(lines.Count - 2).Select(l => l.Substring(0, l.LastIndexOf('^'))));
                 ui.Done();
             }
-
-            ProgramFile pf = ProgramFile.Load(Settings.PROGRAM_DATAPATH + bar, "Program_1");
-            FlashGroup g = pf.FlashGroups.Single();
-            Assert.Equal("Lamp_Group_1", g.Name);
-            Assert.Equal(new[] { 0, 3 }, g.Lamps);
-            Assert.Equal(fixedSeq, g.Sequence.FlashSequenceName);
-            Assert.Equal(2, g.Sequence.RateFact);
-            FlashSyncGroup s = pf.FlashSyncGroups.Single();
-            Assert.Equal("Sequence_1", s.Name);
-            Assert.Equal(new[] { 4 }, s.flashGroups.Single().Lamps);
-            Assert.Equal(flashSeq, s.flashGroups.Single().Sequence.FlashSequenceName);
-
-            string file = Path.Combine(TestData.NewFolder(), "export.txt");
-            ushort crc = 0;
-            using (StreamWriter sw = new StreamWriter(file))
-            {
-                LightBar.Export(sw, bar, new List<string> { "Program_1" }, false, ref crc);
-                sw.WriteLine("Z|" + crc);
-            }
-            List<string> lines = TestData.CheckCrcLines(file);
-            Assert.StartsWith(string.Format("L0|1|{0}|{1}|", lb.FrontCount, lb.RearCount), lines[0]);
-            // Speed 2 runs the 200 ms delay at 1.5 times: 300 ms. The single flash at 60 fpm and
-            // 50% is 500 ms on, 500 ms off, then a closing off step of at least 1 ms.
-            Assert.Equal(new[]
-            {
-                "F1|0|2",
-                "G2|1", "P3|3|1", "N4|2|300|0|T|3|T",
-                "G5|1", "P6|2|3", "N7|1|500|4|T", "N8|1|500|4|F", "N9|1|1|4|F",
-            }, lines.Skip(1).Take(lines.Count - 2).Select(l => l.Substring(0, l.LastIndexOf('^'))));
         }
 
         [Fact]
@@ -259,7 +256,7 @@ namespace LightBarSystem.Tests
         public void A_sequence_groups_name_box_renames_the_sequence_not_its_program()
         {
             string bar = "nbar" + id;
-            WriteBar(bar, -1);
+            TestData.WriteBar(bar);
             using (Ui ui = new Ui())
             using (RadForm parent = new RadForm())
             using (frmLightBar palette = new frmLightBar())
@@ -281,7 +278,8 @@ namespace LightBarSystem.Tests
         public void Turning_off_a_single_module_lamp_keeps_lamp_0_in_the_group()
         {
             string bar = "sbar" + id;
-            WriteBar(bar, 1);
+            // The lamp with TabIndex 1 (entry 1: the entries follow TabIndex) is a single module.
+            TestData.WriteBar(bar, change: b => b.SingleModule[1] = true);
             // The group's flash pattern list needs a sequence to show.
             TestData.WriteSequence("sseq" + id);
             using (Ui ui = new Ui())
@@ -300,55 +298,6 @@ namespace LightBarSystem.Tests
                 Assert.Equal(new[] { 0 }, g.Lamps);
                 ui.Done();
             }
-        }
-
-        /// <summary>
-        /// Runs a dialog's part of a test from the dialog's own message loop once the Ui answer that
-        /// called this has returned. Mono does not tick a timer again while its Tick handler runs, so a
-        /// dialog opened straight from an answer would never be answered. A failure is kept for
-        /// ThrowLaterFailure and closes the dialog, so the test goes on to its end.
-        /// </summary>
-        private void Later(Form dialog, Action part)
-        {
-            dialog.BeginInvoke((MethodInvoker)delegate
-            {
-                try
-                {
-                    part();
-                }
-                catch (Exception ex)
-                {
-                    laterFailures.Add(ex);
-                    dialog.DialogResult = DialogResult.Cancel;
-                }
-            });
-        }
-
-        private void ThrowLaterFailure()
-        {
-            if (laterFailures.Count > 0)
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(laterFailures[0]).Throw();
-        }
-
-        /// <summary>
-        /// A new standard bar as the designer makes it (its lamps have TabIndex 0, 1, 2...), the lamp
-        /// with TabIndex single (if any) being a single module; and the bar's program folder.
-        /// </summary>
-        private static LightBar WriteBar(string name, int single)
-        {
-            LightBar lb;
-            using (RadForm parent = new RadForm())
-            using (frmLightBar f = new frmLightBar { lbarType = LightBarEnum.Standard, FormParent = parent })
-            {
-                f.Show();
-                lb = f.MakeLightBar();
-            }
-            if (single >= 0)
-                lb.SingleModule[single] = true;
-            using (FileStream fs = File.Create(Settings.PROGRAM_DATAPATH + name + ".lbc"))
-                new DataContractSerializer(typeof(LightBar)).WriteObject(fs, lb);
-            Directory.CreateDirectory(Settings.PROGRAM_DATAPATH + name);
-            return lb;
         }
 
         /// <summary>frmSimplePatterns as the stand-alone and touch-pad editors open it.</summary>
@@ -408,23 +357,6 @@ namespace LightBarSystem.Tests
         {
             Assert.Equal(repeat, p.Repeat);
             Assert.Equal(steps, p.Lamps.Select(s => s.Delay + ":" + string.Concat(s.LampList.Select(l => l.LampNo + (l.On ? "+" : "-")))));
-        }
-
-        /// <summary>
-        /// Types the path in the save dialog the form opens next and presses its Save button. A
-        /// refused folder keeps the dialog open (its message box is left to the Ui, which records
-        /// it): the dialog is then cancelled.
-        /// </summary>
-        private void AnswerSaveDialog(Ui ui, Form f, string path)
-        {
-            SaveFileDialog dialog = Ui.Get<SaveFileDialog>(f, "saveFileDialog");
-            ui.Answer("DialogForm", d => Later(d, () =>
-            {
-                Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
-                Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
-                if (d.DialogResult == DialogResult.None)
-                    d.DialogResult = DialogResult.Cancel;
-            }));
         }
     }
 }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using LightBarSystem;
 using NorleRio;
+using Telerik.WinControls.UI;
 
 // The forms share one message loop, the open-form list and the dialog driver: one test at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -36,6 +37,9 @@ namespace LightBarSystem.Tests
             Directory.CreateDirectory(Settings.FLASH_DATAPATH);
             Directory.CreateDirectory(Settings.PROGRAM_DATAPATH);
             Directory.CreateDirectory(Settings.STAND_ALONE_DATAPATH);
+            // As the README sets the folder up: the shipped key label list copied in (frmMain
+            // warns at start while it is missing).
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TouchPadLabels.tpl"), Settings.DEFAULT_DATAPATH + "TouchPadLabels.tpl");
         }
 
         public static string NewFolder()
@@ -45,22 +49,26 @@ namespace LightBarSystem.Tests
             return dir;
         }
 
-        /// <summary>A standard bar of front + rear lamps, written as frmLightBar writes it.</summary>
-        public static LightBar WriteBar(string name, int front, int rear)
+        /// <summary>
+        /// A new bar as the designer makes it: frmLightBar shown for the type, its count spinners set
+        /// (2 to 9; a new bar has 6 and 6), then MakeLightBar, which gives one entry per drawn lamp,
+        /// the fixed ones too (yellow over blue, none dimmable, all dual). change (if any) alters it
+        /// before it is written as frmLightBar saves it, with the bar's program folder.
+        /// </summary>
+        public static LightBar WriteBar(string name, int front = 6, int rear = 6, LightBarEnum type = LightBarEnum.Standard, Action<LightBar> change = null)
         {
-            int n = front + rear;
-            LightBar lb = new LightBar
+            LightBar lb;
+            using (Ui ui = new Ui())
+            using (RadForm parent = new RadForm())
+            using (frmLightBar f = new frmLightBar { lbarType = type, FormParent = parent })
             {
-                FrontCount = front,
-                RearCount = rear,
-                LightBarType = LightBarEnum.Standard,
-                LampColor1 = Enumerable.Repeat(1, n).ToArray(),
-                LampColor2 = Enumerable.Repeat(3, n).ToArray(),
-                ModuleNumber = Enumerable.Range(0, n).ToArray(),
-                ModuleName = Enumerable.Range(0, n).Select(i => "M" + i).ToArray(),
-                Dimmable = Enumerable.Range(0, n).Select(i => i % 2 == 0).ToArray(),
-                SingleModule = new bool[n],
-            };
+                f.Show();
+                Ui.Get<RadSpinEditor>(f, "spnFrontLights").Value = front;
+                Ui.Get<RadSpinEditor>(f, "spnRearLights").Value = rear;
+                lb = f.MakeLightBar();
+                ui.Done();
+            }
+            change?.Invoke(lb);
             using (FileStream fs = File.Create(Settings.PROGRAM_DATAPATH + name + ".lbc"))
                 new DataContractSerializer(typeof(LightBar)).WriteObject(fs, lb);
             Directory.CreateDirectory(Settings.PROGRAM_DATAPATH + name);

@@ -19,6 +19,7 @@ namespace LightBarSystem.Tests
         private readonly HashSet<Form> seen = new HashSet<Form>();
         private readonly Timer timer = new Timer { Interval = 30 };
         public readonly List<string> Unexpected = new List<string>();
+        private readonly List<Exception> failures = new List<Exception>();
         /// <summary>The texts of the message boxes answered with Box.</summary>
         public readonly List<string> Boxes = new List<string>();
 
@@ -28,7 +29,11 @@ namespace LightBarSystem.Tests
             timer.Start();
         }
 
-        /// <summary>Queues an answer for the next modal form whose type name is typeName.</summary>
+        /// <summary>
+        /// Queues an answer for the next modal form whose type name is typeName. The answer must
+        /// close the form (set its DialogResult); one that fails or leaves it open closes it and
+        /// makes Done throw.
+        /// </summary>
         public Ui Answer(string typeName, Action<Form> act)
         {
             answers.Enqueue(new KeyValuePair<string, Action<Form>>(typeName, act));
@@ -52,15 +57,54 @@ namespace LightBarSystem.Tests
             });
         }
 
+        /// <summary>
+        /// Queues an answer for the next file dialog (Mono's own form, DialogForm): each path is
+        /// typed in its file name box in turn and Open/Save pressed, as a user whose first choices
+        /// are refused.
+        /// </summary>
+        public Ui FileName(params string[] paths)
+        {
+            return Answer("DialogForm", f =>
+            {
+                FileDialog d = Get<FileDialog>(f, "owner");
+                foreach (string path in paths)
+                {
+                    Get<ComboBox>(d, "fileNameComboBox").Text = path;
+                    Get<Button>(d, "openSaveButton").PerformClick();
+                }
+            });
+        }
+
         private void Tick(object sender, EventArgs e)
         {
+            // A dialog that was closed and is shown again (a file dialog, say) is a new one to
+            // answer; a dialog only hidden while another one shows is not.
+            seen.RemoveWhere(f => f.IsDisposed || (!f.Visible && f.DialogResult != DialogResult.None));
             Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
             if (top == null)
                 return;
             seen.Add(top);
             if (answers.Count > 0 && answers.Peek().Key == top.GetType().Name)
             {
-                answers.Dequeue().Value(top);
+                // Run after Tick returns: Mono ticks no timer again while its Tick runs, so a
+                // dialog that the answer opens would otherwise never be answered. A failing
+                // answer closes its dialog and is thrown again by Done.
+                Action<Form> act = answers.Dequeue().Value;
+                top.BeginInvoke((MethodInvoker)delegate
+                {
+                    try
+                    {
+                        act(top);
+                        // An answer that left its dialog open would block the test for good.
+                        if (top.DialogResult == DialogResult.None && top.Visible)
+                            throw new InvalidOperationException(top.GetType().Name + " was left open by its answer");
+                    }
+                    catch (Exception ex)
+                    {
+                        failures.Add(ex);
+                        top.DialogResult = DialogResult.Cancel;
+                    }
+                });
             }
             else
             {
@@ -75,9 +119,11 @@ namespace LightBarSystem.Tests
             timer.Dispose();
         }
 
-        /// <summary>The queued answers were all used and no other dialog came.</summary>
+        /// <summary>The queued answers all ran without failing and no other dialog came.</summary>
         public void Done()
         {
+            if (failures.Count > 0)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failures[0]).Throw();
             if (Unexpected.Count > 0 || answers.Count > 0)
                 throw new Exception("dialogs: unexpected [" + string.Join("; ", Unexpected) + "], unanswered [" + string.Join(", ", answers.Select(a => a.Key)) + "]");
         }
