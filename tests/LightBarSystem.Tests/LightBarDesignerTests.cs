@@ -23,25 +23,6 @@ namespace LightBarSystem.Tests
         }
 
         [Fact]
-        public void Delete_refuses_a_bar_that_a_stand_alone_system_names()
-        {
-            TestData.WriteBar("usedbar", 4, 4);
-            new StandAloneLightBarData { LightBarName = "usedbar", Inputs = new LightBarParam[0] }.Save(Settings.STAND_ALONE_DATAPATH, "sys1");
-            using (frmOpenLightBar f = new frmOpenLightBar { Odyseey = true })
-            using (Ui ui = new Ui())
-            {
-                f.Show();
-                RadListView list = Ui.Get<RadListView>(f, "lstLightBars");
-                list.SelectedItem = list.Items.Cast<ListViewDataItem>().First(i => i.Text == "usedbar");
-                ui.Box(DialogResult.Yes).Box(DialogResult.OK);
-                Ui.Click(f, "cmdDelete");
-                ui.Done();
-                Assert.Contains("sys1", ui.Boxes[1]);
-                Assert.True(File.Exists(Settings.PROGRAM_DATAPATH + "usedbar.lbc"));
-            }
-        }
-
-        [Fact]
         public void Delete_asks_first_and_removes_only_a_bar_that_no_system_names()
         {
             string free = "free" + id, pad = "pad" + id;
@@ -49,6 +30,7 @@ namespace LightBarSystem.Tests
             TestData.WriteBar(pad, 4, 4);
             using (FileStream fs = File.Create(Settings.DEFAULT_DATAPATH + pad + ".tpc"))
                 new DataContractSerializer(typeof(ControllerData)).WriteObject(fs, new ControllerData { HasLightBar = true, LightBarName = pad.ToUpper() });
+            new StandAloneLightBarData { LightBarName = pad, Inputs = new LightBarParam[0] }.Save(Settings.STAND_ALONE_DATAPATH, "sa" + id);
             using (frmOpenLightBar f = new frmOpenLightBar { Odyseey = true })
             using (Ui ui = new Ui())
             {
@@ -65,11 +47,12 @@ namespace LightBarSystem.Tests
                 Assert.DoesNotContain(free, Texts(list));
 
                 Select(list, pad);
-                ui.Box(DialogResult.Yes).Box(DialogResult.OK);
+                ui.Box(DialogResult.Yes).Box(DialogResult.OK).Box(DialogResult.OK);
                 Ui.Click(f, "cmdDelete");
                 ui.Done();
                 Assert.Contains(free, ui.Boxes[1]);
-                Assert.Contains("Touch Pad system(s) \"" + pad + "\"", ui.Boxes[3]);
+                Assert.Contains("stand-alone light bar systems(s) \"sa" + id + "\"", ui.Boxes[3]);
+                Assert.Contains("Touch Pad system(s) \"" + pad + "\"", ui.Boxes[4]);
                 Assert.True(File.Exists(Settings.PROGRAM_DATAPATH + pad + ".lbc"));
             }
         }

@@ -231,6 +231,74 @@ namespace LightBarSystem.Tests
         }
 
         [Fact]
+        public void Labels_and_Hardware_Config_save_and_reopen_the_touch_pad_editor()
+        {
+            frmMain.SaveController(NewSystem("mw reopen pad"));
+            int opened = 0;
+            using (frmMain f = new frmMain())
+            using (Ui ui = new Ui())
+            {
+                f.Show();
+                Select(f, "mw reopen pad");
+                ui.Answer<frmTouchPad>(d =>
+                {
+                    opened++;
+                    Ui.Click(d, "cmdLabels");
+                });
+                ui.Answer<frmAssignKeys>(d =>
+                {
+                    Ui.Get<TextBox>(d, "txtKeyLabel").Text = "Flood";
+                    Ui.Click(d, "btnOk");
+                });
+                ui.Answer<frmTouchPad>(d =>
+                {
+                    opened++;
+                    Assert.Equal("Flood", Ui.Get<KeypadControl>(d, "keypadControl").Buttons[0].Text);
+                    Ui.Click(d, "cmdConfig");
+                });
+                ui.Answer<frmHardware>(d =>
+                {
+                    Ui.Get<RadCheckBox>(d, "chkMainRelayBox").Checked = true;
+                    Ui.Click(d, "cmdSaveAndExit");
+                });
+                ui.Answer<frmTouchPad>(d =>
+                {
+                    opened++;
+                    Ui.Click(d, "btnSaveExit");
+                });
+                Ui.Click(f, "cmdOpen");
+                ui.Done();
+            }
+
+            Assert.Equal(3, opened);
+            ControllerData c = Load("mw reopen pad");
+            Assert.Equal("Flood", c.TouchPadData[0].Name);
+            Assert.True(c.MainRelayBox);
+        }
+
+        [Fact]
+        public void System_settings_saves_the_theme_name_and_export_folder()
+        {
+            string folder = TestData.NewFolder();
+            using (frmMain f = new frmMain())
+            using (Ui ui = new Ui())
+            {
+                f.Show();
+                ui.Answer<frmSettings>(d =>
+                {
+                    Ui.Get<TextBox>(d, "txtThemeName").Text = "Night";
+                    Ui.Get<TextBox>(d, "txtFlashFolder").Text = folder;
+                    Ui.Click(d, "btnOk");
+                });
+                Ui.Call(f, "cmdSystemSettings_Click_1", null, EventArgs.Empty);
+                ui.Done();
+            }
+
+            Assert.Equal("Night", new Settings(Settings.DEFAULT_DATAPATH + "LightBarSystem.config").ThemeName);
+            Assert.Equal(folder, LightBarSystem.Properties.Settings.Default.FlashFolder);
+        }
+
+        [Fact]
         public void Stand_alone_editor_saves_over_its_file_and_exports_standlb_spp()
         {
             WriteBarWithProgram("mwedsabar", "Cruise");
