@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Data;
+using System.IO;
 using Telerik.WinControls.UI;
 
 namespace LightBarSystem
@@ -57,6 +58,16 @@ namespace LightBarSystem
             blk = (char)(blk + 1);
             if (blk > '9')
                 blk = '0';
+        }
+
+        /// <summary>
+        /// True when both name the same folder, compared as full paths without a trailing
+        /// separator.
+        /// </summary>
+        public static bool SameFolder(string folder1, string folder2)
+        {
+            char[] separators = { Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar };
+            return Path.GetFullPath(folder1).TrimEnd(separators) == Path.GetFullPath(folder2).TrimEnd(separators);
         }
 
         /// <summary>

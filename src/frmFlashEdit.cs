@@ -501,7 +501,7 @@ namespace LightBarSystem
             string path = Path.GetDirectoryName(saveFileDialog.FileName);
             // The folder must be FLASH_DATAPATH, both compared as full paths without a trailing
             // separator. Cancelling keeps the dialog open for another choice.
-            if (Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) != Path.GetFullPath(NorleRio.Settings.FLASH_DATAPATH).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar))
+            if (!Global.SameFolder(path, NorleRio.Settings.FLASH_DATAPATH))
             {
                 System.Windows.Forms.MessageBox.Show(
                     "Your Flash Sequence file MUST BE saved in: " + NorleRio.Settings.FLASH_DATAPATH,

@@ -353,8 +353,7 @@ namespace LightBarSystem
             // The chosen folder must be exactly PROGRAM_DATAPATH. Both are compared as full paths
             // without a trailing separator; the file path built in SaveLightBar relies on
             // PROGRAM_DATAPATH ending in a separator.
-            if (Path.GetFullPath(Path.GetDirectoryName(saveFileDialog.FileName)).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) !=
-                Path.GetFullPath(Settings.PROGRAM_DATAPATH).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar))
+            if (!Global.SameFolder(Path.GetDirectoryName(saveFileDialog.FileName), Settings.PROGRAM_DATAPATH))
             {
                 MessageBox.Show("Your Light Bar file MUST BE saved in: " + Settings.PROGRAM_DATAPATH,
                     "Invalid File Path",

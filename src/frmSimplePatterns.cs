@@ -825,7 +825,7 @@ namespace LightBarSystem
         {
             // The folder must be the bar's program folder, both compared as full paths without a
             // trailing separator; any other folder cancels the dialog.
-            if (Path.GetFullPath(Path.GetDirectoryName(saveFileDialog.FileName)).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) != Path.GetFullPath(Path.Combine(NorleRio.Settings.PROGRAM_DATAPATH, this.LightBarName)).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar))
+            if (!Global.SameFolder(Path.GetDirectoryName(saveFileDialog.FileName), Path.Combine(NorleRio.Settings.PROGRAM_DATAPATH, this.LightBarName)))
             {
                 MessageBox.Show("Your Flash Program file MUST BE saved in: " + Path.Combine(NorleRio.Settings.PROGRAM_DATAPATH, this.LightBarName), "Invalid File Path", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 e.Cancel = true;

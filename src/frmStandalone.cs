@@ -331,8 +331,7 @@ namespace LightBarSystem
         {
             // The chosen folder and STAND_ALONE_DATAPATH are compared as full paths without a
             // trailing separator, so the save is refused only when the folder differs.
-            if (Path.GetFullPath(Path.GetDirectoryName(saveFileDialog.FileName)).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) !=
-                Path.GetFullPath(NorleRio.Settings.STAND_ALONE_DATAPATH).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar))
+            if (!Global.SameFolder(Path.GetDirectoryName(saveFileDialog.FileName), NorleRio.Settings.STAND_ALONE_DATAPATH))
             {
                 MessageBox.Show("Your Stand-Alone LightBar MUST BE saved in: " + NorleRio.Settings.STAND_ALONE_DATAPATH, "Invalid File Path", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 e.Cancel = true;
