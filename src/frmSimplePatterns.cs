@@ -700,7 +700,8 @@ namespace LightBarSystem
                 {
                     DisplayGroupLamps(this.trvPrograms.SelectedNode);
 
-                    PopGroupProperties(this.trvPrograms.SelectedNode.Parent, (FlashGroup)this.trvPrograms.SelectedNode.Tag);
+                    RadTreeNode programNode = this.trvPrograms.SelectedNode.Level == 2 ? this.trvPrograms.SelectedNode.Parent.Parent : this.trvPrograms.SelectedNode.Parent;
+                    PopGroupProperties(programNode, (FlashGroup)this.trvPrograms.SelectedNode.Tag);
                 }
                 else
                 {

@@ -14,6 +14,7 @@ namespace LightBarSystem
         private RadioButton radOn;
         private RadioButton radOff;
         private int checkGap = 50;
+        private OutState state = OutState.None;
 
         public ourRadio()
         {
@@ -46,11 +47,9 @@ namespace LightBarSystem
 
         private void rad_Click(object sender, EventArgs e)
         {
-            RadioButton rad = (RadioButton)sender;
-            bool check = !rad.Checked;
-            radOn.Checked = false;
-            radOff.Checked = false;
-            rad.Checked = check;
+            // Toggled from the kept state: the base class may already have flipped Checked.
+            OutState clicked = sender == radOn ? OutState.On : OutState.Off;
+            State = state == clicked ? OutState.None : clicked;
         }
 
         /// <summary>
@@ -76,16 +75,10 @@ namespace LightBarSystem
 
         public OutState State
         {
-            get
-            {
-                if (radOn.Checked)
-                    return OutState.On;
-                if (radOff.Checked)
-                    return OutState.Off;
-                return OutState.None;
-            }
+            get { return state; }
             set
             {
+                state = value;
                 radOn.Checked = value == OutState.On;
                 radOff.Checked = value == OutState.Off;
             }

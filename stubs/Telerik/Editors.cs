@@ -237,6 +237,17 @@ namespace Telerik.WinControls.UI
 
         /// <summary>Recorded only.</summary>
         public bool RightMouseButtonReset { get; set; }
+
+        /// <summary>
+        /// Mono's NumericUpDown leaves ChangingText set when the text it writes is the same as
+        /// before, and then ignores the next typed change: cleared here, so that Value gives what
+        /// the box shows.
+        /// </summary>
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
+        }
     }
 
     /// <summary>A track bar; BeginInit/EndInit come from TrackBar.</summary>

@@ -66,6 +66,19 @@ namespace Telerik.WinControls.UI
             get { return DataPropertyName; }
             set { DataPropertyName = value; }
         }
+
+        /// <summary>The choices, handed to the rows already in the grid too (Mono's column gives them only to new rows).</summary>
+        public new object DataSource
+        {
+            get { return base.DataSource; }
+            set
+            {
+                base.DataSource = value;
+                if (DataGridView != null)
+                    foreach (DataGridViewRow row in DataGridView.Rows)
+                        ((DataGridViewComboBoxCell)row.Cells[Index]).DataSource = value;
+            }
+        }
     }
 
     /// <summary>One cell of a grid row. Setting Value writes it to the bound DataTable row.</summary>

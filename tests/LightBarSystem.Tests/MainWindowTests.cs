@@ -102,6 +102,9 @@ namespace LightBarSystem.Tests
                 {
                     d.lstTouchPads.SelectedIndex = 1;
                     Ui.Get<RadCheckBox>(d, "chkLightBar").Checked = true;
+                    // Ignition Timeout typed into the spinners' boxes: 2 h 5 min.
+                    Ui.Get<RadSpinEditor>(d, "spnHrs").Text = "2";
+                    Ui.Get<RadSpinEditor>(d, "spnMins").Text = "5";
                     Ui.Click(d, "cmdSaveAndExit");
                 });
                 ui.Answer<frmName>(d =>
@@ -131,6 +134,7 @@ namespace LightBarSystem.Tests
                 ControllerData c = Load("mw new pad");
                 Assert.Equal(1, c.TouchPadType);
                 Assert.True(c.HasLightBar);
+                Assert.Equal(125, c.IgnitionTimeout);
                 Assert.Equal("Siren", c.TouchPadData[2].Name);
                 Assert.Equal("Park\r\nKill", c.TouchPadData[3].Name);
                 ListViewDataItem item = Ui.Get<RadListView>(f, "lstControllers").SelectedItem;
@@ -228,6 +232,29 @@ namespace LightBarSystem.Tests
             Assert.True(c.TouchPadData[1].Outputs[2]);
             Assert.Equal("Hello", c.TouchPadData[0].Text);
             Assert.True(c.TouchPadData[0].ShowText);
+        }
+
+        [Fact]
+        public void Touch_pad_Buttons_page_TurnOn_click_is_saved_for_the_pressed_key()
+        {
+            frmMain.SaveController(NewSystem("mw buttons pad"));
+            using (frmMain f = new frmMain())
+            using (Ui ui = new Ui())
+            {
+                f.Show();
+                Select(f, "mw buttons pad");
+                ui.Answer<frmTouchPad>(d =>
+                {
+                    Press(Ui.Get<KeypadControl>(d, "keypadControl").Buttons[1]);
+                    RadioButton turnOn = Ui.Get<RadioButton>(Ui.Get<List<ourRadio>>(d, "buttons")[2], "radOn");
+                    Ui.Call(turnOn, "OnClick", EventArgs.Empty);
+                    Ui.Click(d, "btnSaveExit");
+                });
+                Ui.Click(f, "cmdOpen");
+                ui.Done();
+            }
+
+            Assert.Equal(OutState.On, Load("mw buttons pad").TouchPadData[1].Buttons[2]);
         }
 
         [Fact]
@@ -333,6 +360,39 @@ namespace LightBarSystem.Tests
             List<string> lines = TestData.CheckCrcLines(Path.Combine(folder, "standlb.spp"));
             Assert.StartsWith("Q|6|0|", lines.Single(l => l.StartsWith("Q|6|")));
             Assert.Equal(folder, Properties.Settings.Default.FlashFolder);
+        }
+
+        [Fact]
+        public void Stand_alone_grid_offers_a_program_made_while_the_program_editor_was_open()
+        {
+            TestData.WriteBar("mwgridbar", 4, 2);
+            TestData.WriteSequence("mwgridseq");
+            WriteStandAlone("mw grid sa", "mwgridbar");
+            string[] offered = null;
+            using (frmMain f = new frmMain())
+            using (Ui ui = new Ui())
+            {
+                f.Show();
+                Select(f, "mw grid sa");
+                ui.Answer<frmStandalone>(d =>
+                {
+                    Ui.Click(d, "btnOpenLightBarProgram");
+                    DataGridView grid = Ui.Get<RadGridView>(d, "grdPrograms");
+                    grid.CurrentCell = grid.Rows[0].Cells[1];
+                    grid.BeginEdit(false);
+                    offered = ((ComboBox)grid.EditingControl).Items.Cast<object>().Select(i => i.ToString()).ToArray();
+                    Ui.Click(d, "cmdQuit");
+                });
+                ui.Answer<frmSimplePatterns>(d =>
+                {
+                    TestData.WriteProgram("mwgridbar", "Flasher", "mwgridseq");
+                    Ui.Click(d, "cmdQuit");
+                });
+                Ui.Click(f, "cmdOpen");
+                ui.Done();
+            }
+
+            Assert.Equal(new[] { "(none)", "Flasher" }, offered);
         }
 
         [Fact]

@@ -253,7 +253,7 @@ namespace LightBarSystem.Tests
         }
 
         [Fact]
-        public void A_sequence_groups_name_box_renames_the_sequence_not_its_program()
+        public void A_sequence_groups_name_box_renames_the_sequence_and_a_group_inside_it_shows_and_renames_its_program()
         {
             string bar = "nbar" + id;
             TestData.WriteBar(bar);
@@ -266,10 +266,17 @@ namespace LightBarSystem.Tests
                 Ui.Click(f, "cmdNewProgram");
                 Ui.Click(f, "cmdAddSeqGroup");
                 RadTreeNode seq = tree.SelectedNode;
-                Type(Ui.Get<Control>(f, "pnlProperties"), "Sequence", "Takedown");
+                Control panel = Ui.Get<Control>(f, "pnlProperties");
+                Type(panel, "Sequence", "Takedown");
                 Assert.Equal("Takedown", seq.Text);
                 Assert.Equal("Takedown", ((FlashSyncGroup)seq.Tag).Name);
                 Assert.Equal("Program_1", seq.Parent.Text);
+
+                Ui.Click(f, "cmdNewGroup");
+                Assert.Equal("Program_1", Editor<RadTextBox>(panel, "Program").Text);
+                Type(panel, "Program", "Patrol");
+                Assert.Equal("Patrol", seq.Parent.Text);
+                Assert.Equal("Takedown", seq.Text);
                 ui.Done();
             }
         }
