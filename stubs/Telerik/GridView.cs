@@ -381,6 +381,12 @@ namespace Telerik.WinControls.UI
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
             base.OnEditingControlShowing(e);
+            // Mono reuses the drop-down and keeps the last row's pick: it opens on this cell's value.
+            ComboBox comboBox = e.Control as ComboBox;
+            if (comboBox != null)
+            {
+                comboBox.SelectedItem = CurrentCell.FormattedValue;
+            }
             if (activeEditor == null || activeEditor.Control != e.Control)
             {
                 activeEditor = new EditorAdapter(e.Control);

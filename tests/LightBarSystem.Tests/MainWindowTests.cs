@@ -369,6 +369,7 @@ namespace LightBarSystem.Tests
             TestData.WriteSequence("mwgridseq");
             WriteStandAlone("mw grid sa", "mwgridbar");
             string[] offered = null;
+            object row2Opens = null;
             using (frmMain f = new frmMain())
             using (Ui ui = new Ui())
             {
@@ -380,7 +381,16 @@ namespace LightBarSystem.Tests
                     DataGridView grid = Ui.Get<RadGridView>(d, "grdPrograms");
                     grid.CurrentCell = grid.Rows[0].Cells[1];
                     grid.BeginEdit(false);
-                    offered = ((ComboBox)grid.EditingControl).Items.Cast<object>().Select(i => i.ToString()).ToArray();
+                    ComboBox editor = (ComboBox)grid.EditingControl;
+                    offered = editor.Items.Cast<object>().Select(i => i.ToString()).ToArray();
+                    editor.SelectedItem = "Flasher";
+                    Ui.Call(editor, "OnSelectionChangeCommitted", EventArgs.Empty);
+                    // Row 2's editor opens on its own value and is left without a pick.
+                    grid.CurrentCell = grid.Rows[1].Cells[1];
+                    grid.BeginEdit(false);
+                    row2Opens = ((ComboBox)grid.EditingControl).SelectedItem;
+                    grid.CurrentCell = grid.Rows[2].Cells[0];
+                    Ui.Click(d, "cmdSave");
                     Ui.Click(d, "cmdQuit");
                 });
                 ui.Answer<frmSimplePatterns>(d =>
@@ -393,6 +403,9 @@ namespace LightBarSystem.Tests
             }
 
             Assert.Equal(new[] { "(none)", "Flasher" }, offered);
+            Assert.Equal("(none)", row2Opens);
+            string[] names = StandAloneLightBarData.Load(Settings.STAND_ALONE_DATAPATH, "mw grid sa").Inputs[0].Names;
+            Assert.Equal(new[] { "Flasher", "" }, names.Take(2));
         }
 
         [Fact]
