@@ -676,14 +676,13 @@ namespace LightBarSystem
                                 g.FillPolygon(brush, polyPointsAll);
                             }
                         }
-                        else if (this.on1)
+                        else if (this.on1 && (litImage1 != null))
                         {
                             if (this.corner == LampCorner.Circle)
                             {
                                 // The gradient runs from the lit image's top-left pixel to its
-                                // bottom-right pixel. The image is only sampled, never drawn. A
-                                // null litImage1 here makes the Bitmap constructor throw; this
-                                // branch has no null check.
+                                // bottom-right pixel. The image is only sampled, never drawn.
+                                // This branch is skipped while litImage1 is null.
                                 using (Bitmap bm = new Bitmap(this.litImage1))
                                 {
                                     g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
@@ -711,7 +710,7 @@ namespace LightBarSystem
                                 }
                             }
                         }
-                        else if (on2)
+                        else if (on2 && !on1 && (litImage2 != null))
                         {
                             using (Bitmap bm = new Bitmap(this.litImage2))
                             {
