@@ -123,6 +123,8 @@ namespace LightBarSystem
             // The cast truncates, so one pixel is added to keep the far edge and the outline
             // stroke inside; at 50x15 and 45 degrees the bounds are about 45.96 square, giving a
             // 46x46 bitmap.
+            if (buffer != null)
+                buffer.Dispose();
             buffer = new Bitmap((int)BoundingRect.Width + 1, (int)BoundingRect.Height + 1);
             using (Graphics gp = Graphics.FromImage(buffer))
             {
@@ -173,6 +175,10 @@ namespace LightBarSystem
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (buffer != null))
+            {
+                buffer.Dispose();
             }
             base.Dispose(disposing);
         }
