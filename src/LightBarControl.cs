@@ -173,8 +173,8 @@ namespace LightBarSystem
       int w = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);
       // Lamps fill the space between the top corner lamps, with count+1 gaps. With the designer
       // layout, w = 627 - (31 + 107) = 489, and 6 lamps give (489 - 21) / 6 = 78. A count of 0
-      // divides by zero.
-      int size = (w - (((count * LIGHT_GAP) + LIGHT_GAP))) / count;
+      // gives a size of 0 and no lamps.
+      int size = count == 0 ? 0 : (w - (((count * LIGHT_GAP) + LIGHT_GAP))) / count;
 
       // delete existing lamps in the specified array
       List<Control> lst1 = new System.Collections.Generic.List<System.Windows.Forms.Control>();
@@ -269,7 +269,7 @@ namespace LightBarSystem
 
       // calculate minimum size based on par lamp sizes
       int w = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);
-      int size = (w - (((count * LIGHT_GAP) + LIGHT_GAP))) / count;
+      int size = count == 0 ? 0 : (w - (((count * LIGHT_GAP) + LIGHT_GAP))) / count;
 
       int x;
 
@@ -347,11 +347,20 @@ namespace LightBarSystem
           else
           {
             if (mouseDown != null)
-              al.MouseDown += new System.Windows.Forms.MouseEventHandler(mouseDown);
+            {
+              al.MouseDown -= mouseDown;
+              al.MouseDown += mouseDown;
+            }
             if (dragDrop != null)
-              al.DragDrop += new System.Windows.Forms.DragEventHandler(dragDrop);
+            {
+              al.DragDrop -= dragDrop;
+              al.DragDrop += dragDrop;
+            }
             if (dragEnter != null)
-              al.DragEnter += new System.Windows.Forms.DragEventHandler(dragEnter);
+            {
+              al.DragEnter -= dragEnter;
+              al.DragEnter += dragEnter;
+            }
           }
         }
       }
@@ -475,6 +484,8 @@ namespace LightBarSystem
       {
         // find the real lamp control
         AngleLamp al = FindLampByIndex(ls.LampNo);
+        if (al == null)
+          continue;
 
         al.InhibitRefresh = true;
         // Odd numbers drive channel 2, except on a single-mode lamp, where both numbers drive
