@@ -194,8 +194,8 @@ namespace LightBarSystem
                 Int32 width = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);   // Total available
                 // count + 1 gaps are reserved: one at each end and one between each pair of
                 // neighbours. At the designer layout the space is 627 - (31 + 107) = 489 px, so
-                // six modules are (489 - 21) / 6 = 78 px wide. A count of zero divides by zero.
-                Int32 lightWidth = (width - (count * LIGHT_GAP + LIGHT_GAP)) / count;
+                // six modules are (489 - 21) / 6 = 78 px wide. A count of zero gives a width of zero.
+                Int32 lightWidth = count > 0 ? (width - (count * LIGHT_GAP + LIGHT_GAP)) / count : 0;
 
                 Int32 startTab;
                 Int32 finishTab;
@@ -275,7 +275,7 @@ namespace LightBarSystem
             
             // Calculate light width
             Int32 width = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);   // Total available
-            Int32 lightWidth = (width - (count * LIGHT_GAP + LIGHT_GAP)) / count;
+            Int32 lightWidth = count > 0 ? (width - (count * LIGHT_GAP + LIGHT_GAP)) / count : 0;
             
             {
                 // Set sequentially
@@ -357,9 +357,9 @@ namespace LightBarSystem
                     }
                     else
                     {
-                        if (mouseDown != null) light.MouseDown += new MouseEventHandler(mouseDown.Invoke);
-                        if (dragDrop != null) light.DragDrop += new DragEventHandler(dragDrop.Invoke);
-                        if (dragEnter != null) light.DragEnter += new DragEventHandler(dragEnter.Invoke);
+                        if (mouseDown != null) { light.MouseDown -= mouseDown; light.MouseDown += mouseDown; }
+                        if (dragDrop != null) { light.DragDrop -= dragDrop; light.DragDrop += dragDrop; }
+                        if (dragEnter != null) { light.DragEnter -= dragEnter; light.DragEnter += dragEnter; }
                     }
                 }
             }
