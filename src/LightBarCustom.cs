@@ -377,7 +377,9 @@ namespace LightBarSystem
             this.lstColours = listView;
             
             // First delete any existing Lamp controls - might be on panel
-            foreach (Control item in this.Controls)
+            Control[] existing = new Control[this.Controls.Count];
+            this.Controls.CopyTo(existing, 0);
+            foreach (Control item in existing)
                 if (item is AngleLamp)
                 {
                     AngleLamp lamp = item as AngleLamp;
@@ -390,13 +392,22 @@ namespace LightBarSystem
                     else
                     {
                         if (mouseDown != null)
-                            lamp.MouseDown += mouseDown.Invoke;
+                        {
+                            lamp.MouseDown -= mouseDown;
+                            lamp.MouseDown += mouseDown;
+                        }
 
                         if (dragDrop != null)
-                            lamp.DragDrop += dragDrop.Invoke;
+                        {
+                            lamp.DragDrop -= dragDrop;
+                            lamp.DragDrop += dragDrop;
+                        }
 
                         if (dragEnter != null)
-                            lamp.DragEnter += dragEnter.Invoke;
+                        {
+                            lamp.DragEnter -= dragEnter;
+                            lamp.DragEnter += dragEnter;
+                        }
                     }
                 }
                 else if (item is RadPanel)
@@ -406,13 +417,22 @@ namespace LightBarSystem
                         {
                             AngleLamp lamp = item2 as AngleLamp;
                             if (mouseDown != null)
-                                lamp.MouseDown += mouseDown.Invoke;
+                            {
+                                lamp.MouseDown -= mouseDown;
+                                lamp.MouseDown += mouseDown;
+                            }
 
                             if (dragDrop != null)
-                                lamp.DragDrop += dragDrop.Invoke;
+                            {
+                                lamp.DragDrop -= dragDrop;
+                                lamp.DragDrop += dragDrop;
+                            }
 
                             if (dragEnter != null)
-                                lamp.DragEnter += dragEnter.Invoke;
+                            {
+                                lamp.DragEnter -= dragEnter;
+                                lamp.DragEnter += dragEnter;
+                            }
                         }
                     }
 
