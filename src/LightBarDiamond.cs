@@ -351,11 +351,20 @@ namespace LightBarSystem
                     else
                     {
                         if (mouseDown != null)
-                            lamp.MouseDown += mouseDown.Invoke;
+                        {
+                            lamp.MouseDown -= mouseDown;
+                            lamp.MouseDown += mouseDown;
+                        }
                         if (dragDrop != null)
-                            lamp.DragDrop += dragDrop.Invoke;
+                        {
+                            lamp.DragDrop -= dragDrop;
+                            lamp.DragDrop += dragDrop;
+                        }
                         if (dragEnter != null)
-                            lamp.DragEnter += dragEnter.Invoke;
+                        {
+                            lamp.DragEnter -= dragEnter;
+                            lamp.DragEnter += dragEnter;
+                        }
                     }
                 }
                 else if (ctrl is Telerik.WinControls.UI.RadPanel)
@@ -366,11 +375,20 @@ namespace LightBarSystem
                             AngleLamp lamp = (AngleLamp)cp;
                             {
                                 if (mouseDown != null)
-                                    lamp.MouseDown += mouseDown.Invoke;
+                                {
+                                    lamp.MouseDown -= mouseDown;
+                                    lamp.MouseDown += mouseDown;
+                                }
                                 if (dragDrop != null)
-                                    lamp.DragDrop += dragDrop.Invoke;
+                                {
+                                    lamp.DragDrop -= dragDrop;
+                                    lamp.DragDrop += dragDrop;
+                                }
                                 if (dragEnter != null)
-                                    lamp.DragEnter += dragEnter.Invoke;
+                                {
+                                    lamp.DragEnter -= dragEnter;
+                                    lamp.DragEnter += dragEnter;
+                                }
                             }
                         }
                 }
