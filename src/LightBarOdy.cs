@@ -584,9 +584,11 @@ namespace LightBarSystem
 
             foreach (LampSingle ls in s.LampList)
             {
-                // FindLampByIndex returns null for a module not on this bar, and the next line
-                // then throws.
+                // FindLampByIndex returns null for a module not on this bar, and such entries
+                // are skipped.
                 AngleLamp al = FindLampByIndex(ls.LampNo);
+                if (al == null)
+                    continue;
                 al.InhibitRefresh = true;
 
                 // Even lamp numbers drive the first half of the module and odd numbers drive the
