@@ -367,17 +367,20 @@ namespace LightBarSystem
                         this.Controls.Remove(al.LabelB);
                         this.Controls.Remove(c);
                     } else {
-                        // Handlers are added with +=, so each load attaches them again to the
-                        // fixed lamps.
+                        // Handlers are removed before being added, so reloading does not attach
+                        // them twice to the fixed lamps.
                         if (mouseDown != null) {
+                            al.MouseDown -= mouseDown;
                             al.MouseDown += mouseDown;
                         }
 
                         if (dragDrop != null) {
+                            al.DragDrop -= dragDrop;
                             al.DragDrop += dragDrop;
                         }
 
                         if (dragEnter != null) {
+                            al.DragEnter -= dragEnter;
                             al.DragEnter += dragEnter;
                         }
                     }
@@ -386,14 +389,17 @@ namespace LightBarSystem
                         if (c2 is AngleLamp) {
                             AngleLamp al = (AngleLamp)c2;
                             if (mouseDown != null) {
+                                al.MouseDown -= mouseDown;
                                 al.MouseDown += mouseDown;
                             }
 
                             if (dragDrop != null) {
+                                al.DragDrop -= dragDrop;
                                 al.DragDrop += dragDrop;
                             }
 
                             if (dragEnter != null) {
+                                al.DragEnter -= dragEnter;
                                 al.DragEnter += dragEnter;
                             }
                         }
@@ -509,6 +515,8 @@ namespace LightBarSystem
             foreach (LampSingle ls in l.LampList)
             {
                 AngleLamp al = FindLampByIndex(ls.LampNo);
+                if (al == null)
+                    continue;
                 // InhibitRefresh is held around the state change and released afterwards.
                 al.InhibitRefresh = true;
                 
