@@ -18,9 +18,9 @@ namespace NorleRio
 		/// </summary>
 		private void ReadConfig(string filePath)
 		{
-			string tmpAssembly = Assembly.GetExecutingAssembly().GetName().CodeBase + ".config";
-			// With no path given, the file is the executing assembly's CodeBase with ".config"
-			// appended.
+			string tmpAssembly = new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath + ".config";
+			// With no path given, the file is the local path of the executing assembly's CodeBase
+			// with ".config" appended.
 			if (filePath == null) filePath = tmpAssembly;
 
 			_filePath = filePath;
