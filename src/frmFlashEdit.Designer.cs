@@ -230,7 +230,7 @@ namespace LightBarSystem
             // 
             // saveFileDialog
             // 
-            this.saveFileDialog.DefaultExt = "lbc";
+            this.saveFileDialog.DefaultExt = "fls";
             this.saveFileDialog.Filter = "Flash Sequence Files|*.fls";
             this.saveFileDialog.Title = "Save Light Bar As";
             this.saveFileDialog.FileOk += new System.ComponentModel.CancelEventHandler(this.saveFileDialog_FileOk);
