@@ -21,6 +21,7 @@ namespace LightBarSystem
         /// Vertical distance in pixels between rows of the property panel.
         /// </summary>
         private int LINE_HEIGHT = 25;
+        private bool saveFailed = false;
 
         #region Methods
 
@@ -437,6 +438,7 @@ namespace LightBarSystem
         {
             // FlashStep is listed as a known type so the steps array serializes with the program.
             DataContractSerializer serializer = new DataContractSerializer(typeof(FlashProgram), new Type[] { typeof(FlashStep) });
+            saveFailed = false;
             try
             {
                 // The folder and the .fls extension are always added here, so fileName must be a
@@ -449,8 +451,8 @@ namespace LightBarSystem
             }
             catch (Exception err)
             {
-                // The error is shown and not rethrown, so callers continue as if the save
-                // succeeded.
+                // The error is shown and not rethrown; callers check saveFailed.
+                saveFailed = true;
                 RadMessageBox.Show("SaveFlashSequence() Error creating Flash Seq data file: " + err.Message);
             }
         }
@@ -473,7 +475,7 @@ namespace LightBarSystem
 
         /// <summary>
         /// Asks for a file name, saves there and returns true; returns false if the dialog is
-        /// cancelled.
+        /// cancelled or the save fails.
         /// </summary>
         private bool SaveToFile()
         {
@@ -487,7 +489,7 @@ namespace LightBarSystem
                 FileName = Path.GetFileNameWithoutExtension(saveFileDialog.FileName);
                 SaveFlashSequence(MakeFlashSequence(), FileName);
                 this.Text = string.Format("Flash Edit: {0}", FileName);
-                isSaved = true;
+                isSaved = !saveFailed;
             }
 
             return isSaved;
@@ -546,6 +548,7 @@ namespace LightBarSystem
             if (lstSteps.SelectedItem != null)
             {                
                 lstSteps.Items.RemoveAt(lstSteps.SelectedIndex);
+                if (lstSteps.SelectedItem == null) pnlProperties.Controls.Clear();
             }
         }
 
@@ -561,7 +564,7 @@ namespace LightBarSystem
             else
             {
                 SaveFlashSequence(MakeFlashSequence(), Path.GetFileNameWithoutExtension(FileName));
-                this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                if (!saveFailed) this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
         }
 
