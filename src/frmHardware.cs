@@ -264,6 +264,8 @@ namespace LightBarSystem
         {
             if (cData == null)
             {
+                if (this.lstTouchPads.SelectedItem == null)
+                    return;
                 using (frmName f = new frmName())
                 {
                     int i = 1;
