@@ -23,6 +23,7 @@ namespace LightBarSystem
         public bool CountCanChange = true;
         public string FileName = String.Empty;
         private bool ignoreSpinnerEvent;
+        private bool lastSaveFailed;
 
         ILightBar lightBarControl1;
         public LightBarEnum lbarType;
@@ -307,6 +308,7 @@ namespace LightBarSystem
         private void SaveLightBar(LightBar lightBar, string fileName)
         {
             DataContractSerializer dataSeri = new DataContractSerializer(typeof(LightBar));
+            lastSaveFailed = false;
             try
             {
                 // File name pattern: PROGRAM_DATAPATH + name + ".lbc". For a data path ending in a
@@ -316,8 +318,8 @@ namespace LightBarSystem
             }
             catch (Exception e)
             {
-                // Write errors are shown and not rethrown, so callers cannot tell a failed write
-                // from a good one.
+                // Write errors are shown and not rethrown; lastSaveFailed records the failure.
+                lastSaveFailed = true;
                 Telerik.WinControls.RadMessageBox.Show("SaveLightBar() Error creating LightBar data file: " + e.Message);
             }
         }
@@ -710,8 +712,8 @@ namespace LightBarSystem
         {
             cmdSave_Click(null, null);
             // FileName is still empty only when the save dialog was cancelled on a new layout, and
-            // in that case the form stays open.
-            if (FileName != String.Empty)
+            // in that case the form stays open. It also stays open when the write failed.
+            if (FileName != String.Empty && !lastSaveFailed)
             {
                 DialogResult = DialogResult.OK;
             }
