@@ -113,6 +113,8 @@ namespace LightBarSystem
                 // The program editor may change the light bar, so the lists are rebuilt from the
                 // new light bar's folder.
                 lbData.LightBarName = f.LightBarName;
+                lightBar = LightBar.Load(lbData.LightBarName);
+                lightBarControl.LoadLightBar(lightBar, lstColours);
                 UpdateProgramList(f.SelProgram);
             }
         }
