@@ -640,6 +640,8 @@ namespace LightBarSystem
                     list.Add(bottomRight);
                     list.Add(topLeft);
                     polyPointsAll = list.ToArray();
+                    if (this.buffer != null)
+                        this.buffer.Dispose();
                     this.buffer = new Bitmap(this.ClientSize.Width, this.ClientSize.Height);
                 }
             }
@@ -942,6 +944,10 @@ namespace LightBarSystem
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (this.buffer != null))
+            {
+                this.buffer.Dispose();
             }
             base.Dispose(disposing);
         }
