@@ -236,7 +236,7 @@ namespace LightBarSystem
             return sld;
         }
 
-        public void Save(string ProgramPath, string fileName)
+        public bool Save(string ProgramPath, string fileName)
         {
             Type[] knownTypes = { typeof(LampData), typeof(FlashStep), typeof(FlashGroup), typeof(FlashSyncGroup), typeof(SwitchStateLB) };
             System.Runtime.Serialization.DataContractSerializer dcso = new System.Runtime.Serialization.DataContractSerializer(typeof(StandAloneLightBarData), knownTypes);
@@ -246,10 +246,12 @@ namespace LightBarSystem
                 {
                     dcso.WriteObject(fs, this);
                 }
+                return true;
             }
             catch (Exception excp)
             {
                 RadMessageBox.Show("StandAloneLightBarData.Save() Error creating light bar file: " + excp.Message);
+                return false;
             }
         }
 

@@ -30,9 +30,9 @@ namespace LightBarSystem
         }
 
         /// <summary>
-        /// Errors are shown in a message box and not reported to the caller.
+        /// Errors are shown in a message box, and false is returned.
         /// </summary>
-        public void Save(String ProgramPath, String fileName)
+        public bool Save(String ProgramPath, String fileName)
         {
             DataContractSerializer dcs = new DataContractSerializer(typeof(ProgramFile), new Type[] { typeof(LampData), typeof(FlashStep), typeof(FlashGroup), typeof(FlashSyncGroup) });
             try
@@ -41,10 +41,12 @@ namespace LightBarSystem
                 {
                     dcs.WriteObject(fs, this);
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 RadMessageBox.Show("SaveProgramFile() Error creating program file: " + ex.Message);
+                return false;
             }
         }
 

@@ -155,9 +155,10 @@ namespace LightBarSystem
                         frmTP.cData = cData;
                         frmTP.touchPadBitmaps = touchPadBitmaps;
                         DialogResult result = frmTP.ShowDialog();
-                        if (result == System.Windows.Forms.DialogResult.OK)
+                        // A failed save reopens the editor on the same data, so no edit is lost.
+                        if (result == System.Windows.Forms.DialogResult.OK && !SaveController(cData))
                         {
-                            SaveController(cData);
+                            result = System.Windows.Forms.DialogResult.Retry;
                         }
                         if (result == System.Windows.Forms.DialogResult.Retry)
                             useRetry = true;
@@ -180,7 +181,7 @@ namespace LightBarSystem
             return Path.Combine(Settings.STAND_ALONE_DATAPATH, name + ".slb");
         }
 
-        public static void SaveController(ControllerData cData)
+        public static bool SaveController(ControllerData cData)
         {
             DataContractSerializer dcs = new DataContractSerializer(typeof(ControllerData));
 
@@ -190,10 +191,12 @@ namespace LightBarSystem
                 {
                     dcs.WriteObject(fs, cData);
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 RadMessageBox.Show("SaveController() Error creating controller data file: " + ex.Message);
+                return false;
             }
         }
 

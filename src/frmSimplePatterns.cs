@@ -811,7 +811,8 @@ namespace LightBarSystem
                 foreach (RadTreeNode trn in trvPrograms.Nodes)
                 {
                     ProgramFile fl = MakeProgramFile(trn);
-                    fl.Save(Path.Combine(NorleRio.Settings.PROGRAM_DATAPATH, this.LightBarName), trn.Text);
+                    if (!fl.Save(Path.Combine(NorleRio.Settings.PROGRAM_DATAPATH, this.LightBarName), trn.Text))
+                        ret = false;
                 }
             }
             return ret;

@@ -18,6 +18,7 @@ namespace LightBarSystem
         public RadListView lstColours;
         private StandAloneLightBarData lbData;
         private LightBarParam currData;
+        private bool lastSaveFailed;
         LightBar lightBar;
         GridViewComboBoxColumn comboColumn=new GridViewComboBoxColumn("Program Name");
 
@@ -321,7 +322,7 @@ namespace LightBarSystem
                 // name separately.
                 FileName = Path.GetFileNameWithoutExtension(saveFileDialog.FileName);
 
-                lbData.Save(NorleRio.Settings.STAND_ALONE_DATAPATH, FileName);
+                lastSaveFailed = !lbData.Save(NorleRio.Settings.STAND_ALONE_DATAPATH, FileName);
                 bSaved = true;
                 Text = String.Format("Stand Alone Light Bar: {0}", FileName);
             }
@@ -355,7 +356,7 @@ namespace LightBarSystem
             }
             else
             {
-                lbData.Save(NorleRio.Settings.STAND_ALONE_DATAPATH, FileName);
+                lastSaveFailed = !lbData.Save(NorleRio.Settings.STAND_ALONE_DATAPATH, FileName);
             }
         }
 
@@ -465,8 +466,8 @@ namespace LightBarSystem
         {
             cmdSave_Click(null, null);
             // FileName is still empty only if the save dialog was cancelled for a new file. In
-            // that case the form stays open.
-            if (FileName != String.Empty)
+            // that case, or when the write failed, the form stays open.
+            if (FileName != String.Empty && !lastSaveFailed)
             {
                 this.DialogResult = DialogResult.OK;
             }
