@@ -333,7 +333,9 @@ namespace LightBarSystem
 
       // Old row lamps are dropped here. Fixed lamps get handlers here because CreateLights wires
       // only the lamps it creates.
-      foreach (Control t in this.Controls)
+      Control[] existing = new Control[this.Controls.Count];
+      this.Controls.CopyTo(existing, 0);
+      foreach (Control t in existing)
       {
         if (t is AngleLamp)
         {

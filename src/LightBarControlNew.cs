@@ -343,7 +343,9 @@ namespace LightBarSystem
             lightBar = data;
             lstColours = listView;
 
-            foreach (Control ctrl in this.Controls)
+            Control[] existing = new Control[this.Controls.Count];
+            this.Controls.CopyTo(existing, 0);
+            foreach (Control ctrl in existing)
             {
                 // If found in the control collection, remove it
                 if (ctrl is AngleLamp)
@@ -473,9 +475,11 @@ namespace LightBarSystem
             // Step through each lamp in sequence
             foreach (LampSingle lampSing in lampSimple.LampList)
             {
-                // LampNo must map to an existing module, because the result is used without a null
-                // check.
+                // A LampNo that does not map to an existing module gives null, and that entry is
+                // skipped.
                 AngleLamp lamp = FindLampByIndex(lampSing.LampNo);
+                if (lamp == null)
+                    continue;
                 lamp.InhibitRefresh = true;
                 // An odd lamp number drives the second half only on a dual module. On a single
                 // module both numbers drive On1.

@@ -194,9 +194,9 @@ namespace LightBarSystem
             int total = right - left;
             // Each lamp gets an equal share of the space between the two top corner lamps, with a
             // gap before each lamp and one at the end. With the design layout, 655 - (38 + 68) =
-            // 549, and for six lamps (549 - 21) / 6 = 88. A count of zero throws
-            // DivideByZeroException.
-            int sectorWidth = (total - (count * this.LIGHT_GAP + this.LIGHT_GAP)) / count;
+            // 549, and for six lamps (549 - 21) / 6 = 88. A count of zero gives a width of
+            // zero.
+            int sectorWidth = count > 0 ? (total - (count * this.LIGHT_GAP + this.LIGHT_GAP)) / count : 0;
             // Removals are collected first because the Controls collection is being enumerated.
             // Each lamp's two labels go with it.
             List<Control> toRemove = new List<Control>();
@@ -289,7 +289,7 @@ namespace LightBarSystem
             int right = this.lampTopRight.Location.X;
             int left = this.lampTopLeft.Location.X + this.lampTopLeft.Width;
             int total = right - left;
-            int sectorWidth = (total - (count * this.LIGHT_GAP + this.LIGHT_GAP)) / count;
+            int sectorWidth = count > 0 ? (total - (count * this.LIGHT_GAP + this.LIGHT_GAP)) / count : 0;
 
             int pos = this.lampTopLeft.Location.X + this.lampTopLeft.Width + this.LIGHT_GAP;
             int row;
@@ -554,6 +554,8 @@ namespace LightBarSystem
             foreach (LampSingle entry in ls.LampList)
             {
                 AngleLamp item = FindLampByIndex(entry.LampNo);
+                if (item == null)
+                    continue;
                 item.InhibitRefresh = true;
                 if (entry.LampNo % 2 == 1)
                     item.On2 = entry.On;

@@ -177,8 +177,8 @@ namespace LightBarSystem
             int space = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);
             // Row width is shared by count lamps with a gap before each and one after the last.
             // With the designer layout, space = 655 - (38 + 68) = 549, and six lamps give (549 -
-            // 21) / 6 = 88. A count of 0 divides by zero.
-            int width = (space - ((count * LIGHT_GAP) + LIGHT_GAP)) / count;
+            // 21) / 6 = 88. A count of 0 gives a width of zero.
+            int width = count > 0 ? (space - ((count * LIGHT_GAP) + LIGHT_GAP)) / count : 0;
             List<Control> removeList = new List<Control>();
 
             // Remove old controls we are going to replace
@@ -261,7 +261,7 @@ namespace LightBarSystem
         {
             int frontRear = front ? 2 : 1;
             int space = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);
-            int width = (space - ((count * LIGHT_GAP) + LIGHT_GAP)) / count;
+            int width = count > 0 ? (space - ((count * LIGHT_GAP) + LIGHT_GAP)) / count : 0;
             //Calculate the gap between lamps
             int x = lampTopLeft.Location.X + lampTopLeft.Width + LIGHT_GAP;
             // Calculate where to put the lamps
@@ -336,7 +336,9 @@ namespace LightBarSystem
         {
             lightBar = data;
             lstColours = listView;
-            foreach (Control ctrl in this.Controls)
+            Control[] existing = new Control[this.Controls.Count];
+            this.Controls.CopyTo(existing, 0);
+            foreach (Control ctrl in existing)
             {
                 if (ctrl is AngleLamp)
                 {
@@ -510,6 +512,8 @@ namespace LightBarSystem
             foreach (LampSingle ls in lamp.LampList)
             {
                 AngleLamp al = FindLampByIndex(ls.LampNo);
+                if (al == null)
+                    continue;
                 al.InhibitRefresh = true;
                 // An odd lamp ID drives half 2 and an even one drives half 1, matching the halving
                 // in FindLampByIndex.

@@ -209,8 +209,8 @@ namespace LightBarSystem
 
             // Lamp width shares the gap between the two top corners among count lamps plus count+1
             // gaps. At design size: 655 - (38 + 68) = 549, and (549 - 21) / 6 = 88 for six lamps.
-            // A count of zero throws DivideByZeroException.
-            int size = (width - (count * LIGHT_GAP + LIGHT_GAP)) / (count);
+            // A count of zero gives a width of zero.
+            int size = count > 0 ? (width - (count * LIGHT_GAP + LIGHT_GAP)) / (count) : 0;
 
             List<Control> removeList = new List<Control>();
 
@@ -322,7 +322,7 @@ namespace LightBarSystem
             int ndx = front ? 2 : 1;
             int width = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);
 
-            int size = (width - (count * LIGHT_GAP + LIGHT_GAP)) / (count);
+            int size = count > 0 ? (width - (count * LIGHT_GAP + LIGHT_GAP)) / (count) : 0;
 
             int y;
             int placementX = lampTopLeft.Location.X + lampTopLeft.Width + LIGHT_GAP;
@@ -426,7 +426,9 @@ namespace LightBarSystem
             lightBar = data;
             lstColours = listView;
 
-            foreach (Control c in Controls)
+            Control[] existing = new Control[this.Controls.Count];
+            this.Controls.CopyTo(existing, 0);
+            foreach (Control c in existing)
             {
                 if (c is AngleLamp)
                 {
@@ -445,17 +447,20 @@ namespace LightBarSystem
 
                         if (mouseDown != null)
                         {
-                            angleLamp.MouseDown += new MouseEventHandler(mouseDown);
+                            angleLamp.MouseDown -= mouseDown;
+                            angleLamp.MouseDown += mouseDown;
                         }
 
                         if (dragDrop != null)
                         {
-                            angleLamp.DragDrop += new DragEventHandler(dragDrop);
+                            angleLamp.DragDrop -= dragDrop;
+                            angleLamp.DragDrop += dragDrop;
                         }
 
                         if (dragEnter != null)
                         {
-                            angleLamp.DragEnter += new DragEventHandler(dragEnter);
+                            angleLamp.DragEnter -= dragEnter;
+                            angleLamp.DragEnter += dragEnter;
                         }
                     }
                 }
@@ -468,17 +473,20 @@ namespace LightBarSystem
                             AngleLamp angleLamp = (AngleLamp)c1;
                             if (mouseDown != null)
                             {
-                                angleLamp.MouseDown += new MouseEventHandler(mouseDown);
+                                angleLamp.MouseDown -= mouseDown;
+                                angleLamp.MouseDown += mouseDown;
                             }
 
                             if (dragDrop != null)
                             {
-                                angleLamp.DragDrop += new DragEventHandler(dragDrop);
+                                angleLamp.DragDrop -= dragDrop;
+                                angleLamp.DragDrop += dragDrop;
                             }
 
                             if (dragEnter != null)
                             {
-                                angleLamp.DragEnter += new DragEventHandler(dragEnter);
+                                angleLamp.DragEnter -= dragEnter;
+                                angleLamp.DragEnter += dragEnter;
                             }
                         }
                     }
@@ -611,9 +619,11 @@ namespace LightBarSystem
             LampSimple lamp = pattern.Lamps[pc.LampNdx++];
             foreach (LampSingle single in lamp.LampList)
             {
-                // The result is used without a null check, so every LampNo in a pattern must map
-                // to a listed module.
+                // A LampNo in a pattern that does not map to a listed module gives null, and that
+                // entry is skipped.
                 AngleLamp controller = FindLampByIndex(single.LampNo);
+                if (controller == null)
+                    continue;
 
                 controller.InhibitRefresh = true;
 

@@ -225,8 +225,8 @@ namespace LightBarSystem
             int totalWidth = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);
             // The space between the two top corner lamps is split into count lamps with count + 1
             // gaps. With the designer layout this is 654 - (37 + 68) = 549, and for six lamps (549
-            // - 21) / 6 = 88 pixels each. A count of zero throws DivideByZeroException.
-            int width = (totalWidth - ((count * LIGHT_GAP) + LIGHT_GAP)) / count;
+            // - 21) / 6 = 88 pixels each. A count of zero gives a width of zero.
+            int width = count > 0 ? (totalWidth - ((count * LIGHT_GAP) + LIGHT_GAP)) / count : 0;
 
             List<Control> rem = new List<Control>();
 
@@ -306,7 +306,7 @@ namespace LightBarSystem
             int tag = front ? 2 : 1; // front : rear
 
             int totalWidth = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);
-            int width = (totalWidth - ((count * LIGHT_GAP) + LIGHT_GAP)) / count;
+            int width = count > 0 ? (totalWidth - ((count * LIGHT_GAP) + LIGHT_GAP)) / count : 0;
 
             // now calc position of the lamps
             int x = lampTopLeft.Location.X + lampTopLeft.Width + LIGHT_GAP;
@@ -382,7 +382,9 @@ namespace LightBarSystem
             lstColours = listView;
 
             // remove any that were added if any at all
-            foreach (Control c0 in Controls)
+            Control[] existing = new Control[this.Controls.Count];
+            this.Controls.CopyTo(existing, 0);
+            foreach (Control c0 in existing)
             {
                 if (c0 is AngleLamp)
                 {
@@ -400,11 +402,20 @@ namespace LightBarSystem
                     else
                     {
                         if (mouseDown != null)
+                        {
+                            al.MouseDown -= mouseDown;
                             al.MouseDown += mouseDown;
+                        }
                         if (dragDrop != null)
+                        {
+                            al.DragDrop -= dragDrop;
                             al.DragDrop += dragDrop;
+                        }
                         if (dragEnter != null)
+                        {
+                            al.DragEnter -= dragEnter;
                             al.DragEnter += dragEnter;
+                        }
                     }
                 }
                 else if (c0 is RadPanel)
@@ -414,11 +425,20 @@ namespace LightBarSystem
                         {
                             AngleLamp al = (AngleLamp)c1;
                             if (mouseDown != null)
+                            {
+                                al.MouseDown -= mouseDown;
                                 al.MouseDown += mouseDown;
+                            }
                             if (dragDrop != null)
+                            {
+                                al.DragDrop -= dragDrop;
                                 al.DragDrop += dragDrop;
+                            }
                             if (dragEnter != null)
+                            {
+                                al.DragEnter -= dragEnter;
                                 al.DragEnter += dragEnter;
+                            }
                         }
                     }
             }

@@ -155,7 +155,7 @@ namespace LightBarSystem
 			int width1 = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);
 			// Strips span the gap between the top corner lamps. For example, 655 - (38 + 68) =
 			// 549, and with 6 lamps (549 - 21) / 6 = 88.
-			int lampWidth = (width1 - ((count * LIGHT_GAP) + LIGHT_GAP))/count;
+			int lampWidth = count > 0 ? (width1 - ((count * LIGHT_GAP) + LIGHT_GAP))/count : 0;
 			List<Control> deleteControls = new List<Control>();
 			foreach(Control c in this.Controls) {
 				if (c is AngleLamp) {
@@ -236,7 +236,7 @@ namespace LightBarSystem
 		private void PositionLights(bool front, int count) {
 			int tag = front ? 2 : 1;
 			int width1 = lampTopRight.Location.X - (lampTopLeft.Location.X + lampTopLeft.Width);
-			int lampWidth = (width1 - ((count * LIGHT_GAP) + LIGHT_GAP))/count;
+			int lampWidth = count > 0 ? (width1 - ((count * LIGHT_GAP) + LIGHT_GAP))/count : 0;
 			// move the lights
 			int curX;
 			{
@@ -313,7 +313,9 @@ namespace LightBarSystem
 		{
 			lightBar = data;
 			lstColours = listView;
-			foreach(Control control in this.Controls)
+			Control[] existing = new Control[this.Controls.Count];
+			this.Controls.CopyTo(existing, 0);
+			foreach(Control control in existing)
 			{
 				if (control is AngleLamp) {
 					AngleLamp l = (AngleLamp)control;
@@ -323,13 +325,16 @@ namespace LightBarSystem
 						this.Controls.Remove(control);
 					} else {
 						 if (mouseDown != null) {
-				            l.MouseDown += new MouseEventHandler(mouseDown);
+				            l.MouseDown -= mouseDown;
+				            l.MouseDown += mouseDown;
 				        }
 				        if (dragDrop != null) {
-				            l.DragDrop += new DragEventHandler(dragDrop);
+				            l.DragDrop -= dragDrop;
+				            l.DragDrop += dragDrop;
 				        }
 				        if (dragEnter != null) {
-				            l.DragEnter += new DragEventHandler(dragEnter);
+				            l.DragEnter -= dragEnter;
+				            l.DragEnter += dragEnter;
 				        }
 					}
 				} else if (control is Telerik.WinControls.UI.RadPanel) {
@@ -337,13 +342,16 @@ namespace LightBarSystem
 						if (c is AngleLamp) {
 							AngleLamp l = (AngleLamp)c;
 							if (mouseDown != null) {
-					            l.MouseDown += new MouseEventHandler(mouseDown);
+					            l.MouseDown -= mouseDown;
+					            l.MouseDown += mouseDown;
 					        }
 					        if (dragDrop != null) {
-					            l.DragDrop += new DragEventHandler(dragDrop);
+					            l.DragDrop -= dragDrop;
+					            l.DragDrop += dragDrop;
 					        }
 					        if (dragEnter != null) {
-					            l.DragEnter += new DragEventHandler(dragEnter);
+					            l.DragEnter -= dragEnter;
+					            l.DragEnter += dragEnter;
 					        }
 						}
 					}
@@ -449,6 +457,8 @@ namespace LightBarSystem
 	        foreach (LampSingle ls in ss.LampList)
 	        {
 	            AngleLamp lamp = FindLampByIndex(ls.LampNo);
+	            if (lamp == null)
+	                continue;
 	            // InhibitRefresh is set around each change of On1 or On2.
 	            lamp.InhibitRefresh = true;
 	            if (ls.LampNo % 2 == 1)

@@ -188,9 +188,9 @@ namespace LightBarSystem
             rectWidth = my.X - (lampTopLeft.Location.X + lampTopLeft.Width);
 
             // Divide the space between the top corners into count lamps with count + 1 gaps. For
-            // example, 655 - (38 + 68) = 549, and (549 - 21) / 6 = 88. A count of zero throws
-            // DivideByZeroException.
-            int lampWidth = (rectWidth - ((count * LIGHT_GAP) + LIGHT_GAP))/count;
+            // example, 655 - (38 + 68) = 549, and (549 - 21) / 6 = 88. A count of zero gives a
+            // width of zero.
+            int lampWidth = count > 0 ? (rectWidth - ((count * LIGHT_GAP) + LIGHT_GAP))/count : 0;
 
             List<Control> lstControls = new List<Control>();
             foreach (Control c in this.Controls) {
@@ -287,7 +287,7 @@ namespace LightBarSystem
             Point loc = lampTopRight.Location;
             rectWidth = loc.X - (lampTopLeft.Location.X + lampTopLeft.Width);
 
-            int lampWidth = (rectWidth - ((count * LIGHT_GAP) + LIGHT_GAP)) / count;
+            int lampWidth = count > 0 ? (rectWidth - ((count * LIGHT_GAP) + LIGHT_GAP)) / count : 0;
 
             int X = lampTopLeft.Location.X + lampTopLeft.Width + LIGHT_GAP;
             // The rear row sits on the bottom edge of the lower-left corner lamp. For example, 269
@@ -359,7 +359,9 @@ namespace LightBarSystem
             lstColours = listView;
 
             // Remove created Angle Lamp Controls, hook events on the fixed ones
-            foreach (Control c in this.Controls) {
+            Control[] existing = new Control[this.Controls.Count];
+            this.Controls.CopyTo(existing, 0);
+            foreach (Control c in existing) {
                 if (c is AngleLamp) {
                     AngleLamp al = (AngleLamp)c;
                     if (al.Tag != null) {

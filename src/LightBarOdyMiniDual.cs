@@ -253,8 +253,8 @@ namespace LightBarSystem
          Point pt = lampTopRight.Location;
          int width = pt.X - (lampTopLeft.Location.X + lampTopLeft.Width);
          // With the designer layout, width = 656 - (39 + 68) = 549. For 6 lamps, (549 - 21) / 6 =
-         // 88 pixels each. count must be at least 1 because it is the divisor.
-         int lampWidth = (width - (count * LIGHT_GAP + LIGHT_GAP)) / count;
+         // 88 pixels each. A count of zero gives a width of zero.
+         int lampWidth = count > 0 ? (width - (count * LIGHT_GAP + LIGHT_GAP)) / count : 0;
 
          //  create a list of controls to remove.
          List<Control> removeList = new List<Control>();
@@ -352,7 +352,7 @@ namespace LightBarSystem
          //  Figure out the width of each lamp.
          Point pt = lampTopRight.Location;
          int width = pt.X - (lampTopLeft.Location.X + lampTopLeft.Width);
-         int lampWidth = (width - (count * LIGHT_GAP + LIGHT_GAP)) / count;
+         int lampWidth = count > 0 ? (width - (count * LIGHT_GAP + LIGHT_GAP)) / count : 0;
 
          //  Start at the beginning
          int x = lampTopLeft.Location.X + lampTopLeft.Width + LIGHT_GAP;
@@ -452,7 +452,9 @@ namespace LightBarSystem
          lstColours = listView;
 
          //  Scan the controls.
-         foreach (Control ctrl in Controls)
+         Control[] existing = new Control[this.Controls.Count];
+         this.Controls.CopyTo(existing, 0);
+         foreach (Control ctrl in existing)
          {
             //  Look for AngleLamps.
             if (ctrl is AngleLamp)
@@ -462,11 +464,20 @@ namespace LightBarSystem
                if (lamp.Tag == null)
                {
                   if (mouseDown != null)
-                     lamp.MouseDown += mouseDown.Invoke;
+                  {
+                     lamp.MouseDown -= mouseDown;
+                     lamp.MouseDown += mouseDown;
+                  }
                   if (dragDrop != null)
-                     lamp.DragDrop += dragDrop.Invoke;
+                  {
+                     lamp.DragDrop -= dragDrop;
+                     lamp.DragDrop += dragDrop;
+                  }
                   if (dragEnter != null)
-                     lamp.DragEnter += dragEnter.Invoke;
+                  {
+                     lamp.DragEnter -= dragEnter;
+                     lamp.DragEnter += dragEnter;
+                  }
                }
                else
                {
@@ -485,11 +496,20 @@ namespace LightBarSystem
                   {
                      AngleLamp lamp = (AngleLamp)child;
                      if (mouseDown != null)
-                        lamp.MouseDown += mouseDown.Invoke;
+                     {
+                        lamp.MouseDown -= mouseDown;
+                        lamp.MouseDown += mouseDown;
+                     }
                      if (dragDrop != null)
-                        lamp.DragDrop += dragDrop.Invoke;
+                     {
+                        lamp.DragDrop -= dragDrop;
+                        lamp.DragDrop += dragDrop;
+                     }
                      if (dragEnter != null)
-                        lamp.DragEnter += dragEnter.Invoke;
+                     {
+                        lamp.DragEnter -= dragEnter;
+                        lamp.DragEnter += dragEnter;
+                     }
                   }
                }
             }
@@ -611,6 +631,8 @@ namespace LightBarSystem
          foreach (LampSingle lampSingle in lampMulti.LampList)
          {
             AngleLamp lamp = FindLampByIndex(lampSingle.LampNo);
+            if (lamp == null)
+               continue;
             // Both sides change with a single refresh when InhibitRefresh is cleared.
             lamp.InhibitRefresh = true;
             if (lampSingle.LampNo % 2 == 1)
