@@ -95,6 +95,8 @@ namespace LightBarSystem.Tests
             string name = "bar" + id;
             // Every second half red (3): a new bar's are blue (1).
             TestData.WriteBar(name, 3, 5, change: b => b.LampColor2 = b.LampColor2.Select(c => 3).ToArray());
+            string file = Settings.PROGRAM_DATAPATH + name + ".lbc";
+            DialogResult afterFailedSave = DialogResult.Abort;
             using (frmOpenLightBar f = new frmOpenLightBar { Odyseey = true })
             using (Ui ui = new Ui())
             {
@@ -106,11 +108,20 @@ namespace LightBarSystem.Tests
                     Assert.Equal(5m, Ui.Get<RadSpinEditor>(lb, "spnRearLights").Value);
                     LightBar made = lb.MakeLightBar();
                     Assert.Equal(Enumerable.Repeat(3, made.LampColor2.Length), made.LampColor2);
+                    // A write that fails (a folder stands at the file's path) keeps the designer open.
+                    File.Delete(file);
+                    Directory.CreateDirectory(file);
+                    Ui.Click(lb, "cmdSaveAndExit");
+                    afterFailedSave = lb.DialogResult;
+                    Directory.Delete(file);
                     Ui.Click(lb, "cmdQuit");
                 });
+                ui.Box(DialogResult.OK);
                 Ui.Click(f, "cmdEdit");
                 ui.Done();
+                Assert.Contains("Error creating LightBar data file", ui.Boxes[0]);
             }
+            Assert.Equal(DialogResult.None, afterFailedSave);
         }
 
         [Fact]

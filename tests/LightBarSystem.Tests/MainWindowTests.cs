@@ -100,6 +100,8 @@ namespace LightBarSystem.Tests
                 });
                 ui.Answer<frmHardware>(d =>
                 {
+                    // Save before a pad is chosen does nothing.
+                    Ui.Click(d, "cmdSave");
                     d.lstTouchPads.SelectedIndex = 1;
                     Ui.Get<RadCheckBox>(d, "chkLightBar").Checked = true;
                     // Ignition Timeout typed into the spinners' boxes: 2 h 5 min.
@@ -331,6 +333,8 @@ namespace LightBarSystem.Tests
             WriteBarWithProgram("mwedsabar", "Cruise");
             WriteStandAlone("mw edit sa", "mwedsabar");
             string folder = TestData.NewFolder();
+            string file = Settings.STAND_ALONE_DATAPATH + "mw edit sa.slb";
+            DialogResult afterFailedSave = DialogResult.Abort;
             using (frmMain f = new frmMain())
             using (Ui ui = new Ui())
             {
@@ -343,23 +347,71 @@ namespace LightBarSystem.Tests
                     RadDropDownList programs = Ui.Get<RadDropDownList>(d, "cboLightBarProgram");
                     programs.SelectedIndex = programs.Items.IndexOf("Cruise");
                     Ui.Get<RadCheckBox>(d, "chkDimmed").Checked = true;
+                    // A write that fails (a folder stands at the file's path) keeps the editor open.
+                    File.Delete(file);
+                    Directory.CreateDirectory(file);
+                    Ui.Click(d, "cmdSaveAndExit");
+                    afterFailedSave = d.DialogResult;
+                    Directory.Delete(file);
                     Ui.Click(d, "cmdSave");
                     Ui.Click(d, "cmdExport");
                     Ui.Click(d, "cmdQuit");
                 });
+                ui.Box(DialogResult.OK);
                 Folder(ui, folder);
                 ui.Box(DialogResult.OK);
                 Ui.Click(f, "cmdOpen");
                 ui.Done();
-                Assert.Contains("standlb.spp saved", ui.Boxes[0]);
+                Assert.Contains("Error creating light bar file", ui.Boxes[0]);
+                Assert.Contains("standlb.spp saved", ui.Boxes[1]);
             }
 
+            Assert.Equal(DialogResult.None, afterFailedSave);
             LightBarParam input = StandAloneLightBarData.Load(Settings.STAND_ALONE_DATAPATH, "mw edit sa").Inputs[6];
             Assert.Equal("Cruise", input.Names[0]);
             Assert.True(input.Dimmed);
             List<string> lines = TestData.CheckCrcLines(Path.Combine(folder, "standlb.spp"));
             Assert.StartsWith("Q|6|0|", lines.Single(l => l.StartsWith("Q|6|")));
             Assert.Equal(folder, Properties.Settings.Default.FlashFolder);
+        }
+
+        [Fact]
+        public void Stand_alone_Play_previews_a_program_and_passes_over_a_lamp_the_bar_lacks()
+        {
+            // The program was made for a longer bar: lamp 42 is module 21, which a 2 + 2 bar lacks.
+            TestData.WriteBar("mwplaybar", 2, 2);
+            TestData.WriteSequence("mwplayseq");
+            ProgramFile pf = TestData.WriteProgram("mwplaybar", "Wide", "mwplayseq");
+            pf.FlashGroups[0].Lamps = new[] { 0, 42 };
+            pf.Save(Settings.PROGRAM_DATAPATH + "mwplaybar", "Wide");
+            WriteStandAlone("mw play sa", "mwplaybar");
+            bool lit = false;
+            using (frmMain f = new frmMain())
+            using (Ui ui = new Ui())
+            {
+                f.Show();
+                Select(f, "mw play sa");
+                ui.Answer<frmStandalone>(d =>
+                {
+                    inpLBControl inputs = Ui.Get<inpLBControl>(d, "inpLBControl1");
+                    inputs.SelectedButton = inputs.Buttons[4];
+                    RadDropDownList programs = Ui.Get<RadDropDownList>(d, "cboLightBarProgram");
+                    programs.SelectedIndex = programs.Items.IndexOf("Wide");
+                    LightBarControl bar = Ui.Get<LightBarControl>(d, "lightBarControl");
+                    Ui.Click(d, "cmdPlay");
+                    for (int tick = 0; tick < 100 && !lit; tick++)
+                    {
+                        Ui.Call(bar, "tmrPlay_Tick", null, EventArgs.Empty);
+                        lit = bar.FindLampByIndex(0).On1;
+                    }
+                    Ui.Click(d, "cmdPlay");
+                    Ui.Click(d, "cmdQuit");
+                });
+                Ui.Click(f, "cmdOpen");
+                ui.Done();
+            }
+
+            Assert.True(lit);
         }
 
         [Fact]
