@@ -56,8 +56,11 @@ namespace LightBarSystem.Tests
                 Type(panel, "Rate(fpm)", "90");
                 ((RadioButton)Editor<RadioControl>(panel, "Direction").Controls[0]).PerformClick();
 
+                // Deleting the selected step leaves none selected and no editor of it to type into.
                 Ui.Click(f, "cmdAddStep");
                 Ui.Click(f, "cmdDelete");
+                Assert.Null(steps.SelectedItem);
+                Assert.Empty(panel.Controls);
                 Assert.Equal(new[] { "Arrow", "MultiFlash", "FixedDelay" }, steps.Items.Select(i => i.Text));
 
                 ui.FileName(Settings.FLASH_DATAPATH + name + ".fls");
