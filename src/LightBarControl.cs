@@ -511,9 +511,9 @@ namespace LightBarSystem
     {
       foreach (PatternControl pc in patternArray)
       {
-        // Adds 15 to match tmrPlayX.Interval, so Delay counts milliseconds. At most one step runs
-        // per pattern per tick.
-        pc.CurrentDelay += 15;
+        // Adds the timer's interval, so Delay counts milliseconds. At most one step runs per
+        // pattern per tick.
+        pc.CurrentDelay += tmrPlayX.Interval;
         if (pc.CurrentDelay >= pc.NextDelay)
           ChangeLamps(pc);
       }

@@ -499,10 +499,9 @@ namespace LightBarSystem
             // patternArray must be assigned before the timer starts.
             foreach (PatternControl pc in patternArray)
             {
-                // The value 15 matches tmrPlayX.Interval, so delays are counted in nominal
-                // milliseconds and both values must change together. A Delay of 100 fires on the
-                // seventh tick (105).
-                pc.CurrentDelay += 15;
+                // Adding the 15 ms interval counts delays in nominal milliseconds. A Delay of 100
+                // fires on the seventh tick (105).
+                pc.CurrentDelay += tmrPlayX.Interval;
                 if (pc.CurrentDelay >= pc.NextDelay) ChangeLamps(pc);
             }
         }

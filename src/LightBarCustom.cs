@@ -580,9 +580,8 @@ namespace LightBarSystem
             // Handle all the patterns
             foreach (PatternControl pc in this.patternArray)
             {
-                // The 15 matches tmrPlayX.Interval, so CurrentDelay counts milliseconds. Change
-                // both together.
-                pc.CurrentDelay += 15;
+                // Adding the timer's interval makes CurrentDelay count milliseconds.
+                pc.CurrentDelay += tmrPlayX.Interval;
                 if (pc.CurrentDelay >= pc.NextDelay)
                     this.ChangeLamps(pc);
             }

@@ -533,11 +533,11 @@ namespace LightBarSystem
         {
             foreach(PatternControl pc in patternArray)
             {
-                // Adds 15 because the timer interval is 15 ms, so delays are in milliseconds
+                // Adds the timer interval of 15 ms, so delays are in milliseconds
                 // rounded up to whole ticks. For example, a delay of 100 fires on the 7th tick
                 // (105). At most one step runs per pattern per tick, even if its delay is shorter
                 // than 15.
-                pc.CurrentDelay += 15;
+                pc.CurrentDelay += tmrPlayX.Interval;
                 if (pc.CurrentDelay >= pc.NextDelay)
                 {
                     ChangeLamps(pc);

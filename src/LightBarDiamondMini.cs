@@ -651,10 +651,10 @@ namespace LightBarSystem
         {
             foreach (PatternControl pc in patternArray)
             {
-                // 15 matches the timer Interval of 15 ms, so delays count in milliseconds rounded
+                // Adding the timer Interval of 15 ms, delays count in milliseconds rounded
                 // up to whole ticks. A delay of 100 fires on the 7th tick, at 105. patternArray
                 // must be set before the timer starts.
-                if ((pc.CurrentDelay += 15) >= pc.NextDelay)      // done with current pattern?
+                if ((pc.CurrentDelay += tmrPlayX.Interval) >= pc.NextDelay)      // done with current pattern?
                 {
                     ChangeLamps(pc);
                 }

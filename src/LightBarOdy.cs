@@ -641,7 +641,7 @@ namespace LightBarSystem
             {
                 // Adds the timer interval (15) each tick, so delays are in milliseconds in steps
                 // of 15. For example, a Delay of 100 switches on the seventh tick, at 105.
-                pc.CurrentDelay += 15;
+                pc.CurrentDelay += tmrPlayX.Interval;
 
                 if (pc.CurrentDelay >= pc.NextDelay)
                     ChangeLamps(pc);

@@ -482,9 +482,8 @@ namespace LightBarSystem
 		{
 	    foreach (PatternControl pc in patternArray)
 	    {
-	        // This must match tmrPlayX.Interval of 15 ms. If the interval changes, the delay count
-	        // drifts from real time.
-	        pc.CurrentDelay += 15;
+	        // Adds tmrPlayX.Interval of 15 ms, so the delay count keeps to real time.
+	        pc.CurrentDelay += tmrPlayX.Interval;
 	        if (pc.CurrentDelay >= pc.NextDelay)
 	        {
 	            ChangeLamps(pc);

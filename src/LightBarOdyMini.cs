@@ -541,9 +541,9 @@ namespace LightBarSystem
         {
             foreach (PatternControl pc in patternArray)
             {
-                // Adds the timer's 15 ms interval and must stay in step with tmrPlayX.Interval.
+                // Adds the timer's 15 ms interval.
                 // PatternArray must be set before the timer starts.
-                pc.CurrentDelay += 15;
+                pc.CurrentDelay += tmrPlayX.Interval;
                 if (pc.CurrentDelay >= pc.NextDelay)
                 {
                     ChangeLamps(pc);

@@ -655,7 +655,7 @@ namespace LightBarSystem
          foreach (PatternControl pc in patternArray)
          {
             // Matches the timer's 15 ms Interval, so NextDelay is in milliseconds.
-            pc.CurrentDelay += 15;
+            pc.CurrentDelay += tmrPlayX.Interval;
             if (pc.CurrentDelay >= pc.NextDelay)
                ChangeLamps(pc);
          }

@@ -28,7 +28,7 @@ namespace LightBarSystem
 		/// Left X of the thumb at each position; index 3 is also the right limit of a drag.
 		/// </summary>
 		private int[] slidePositions = new int[] { 3, 22, 47, 72 };
-		private Rectangle[] slideRectangles = new Rectangle[4];
+		private Rectangle[] slideRectangles = new Rectangle[slideCount];
 		private Rectangle movingRectangle;
 		private Point? startPoint;
 		private int thisHeight = 55;
