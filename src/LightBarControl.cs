@@ -294,7 +294,7 @@ namespace LightBarSystem
             al.Location = new System.Drawing.Point(x, y);
             al.LabelA.Location = new System.Drawing.Point(x + size - 35, y - 15);
             al.LabelB.Location = new System.Drawing.Point(x + 10, y + lampTopLeft.OffsetY + 1);
-            lamp_SingleChanged(al, ((AngleLamp)al).SingleLamp);
+            lamp_SingleChanged(al, al.SingleLamp);
             x += (size + LIGHT_GAP);
           }
         }

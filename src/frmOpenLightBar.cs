@@ -70,7 +70,7 @@ namespace LightBarSystem
 
     private void frmOpenLightBar_Load(object sender, EventArgs e)
     {
-      this.RefreshLightBarList((string)null);
+      this.RefreshLightBarList(null);
     }
 
     private void cmdNew_Click(object sender, EventArgs e)
@@ -168,7 +168,7 @@ namespace LightBarSystem
       if (RadMessageBox.Show(string.Format("Are you sure you want to delete light bar configuration '{0}'?", (object)text), "Delete Configuration?", MessageBoxButtons.YesNo, RadMessageIcon.Question) != DialogResult.Yes || !this.CheckDepends(text))
         return;
       File.Delete(Path.Combine(Settings.PROGRAM_DATAPATH, text + ".lbc"));
-      this.RefreshLightBarList((string)null);
+      this.RefreshLightBarList(null);
     }
 
     private void cmdEditLightBarPrograms_Click(object sender, EventArgs e)
