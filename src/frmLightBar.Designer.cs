@@ -516,7 +516,7 @@ namespace LightBarSystem
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "K&T LightBar Designer";
             this.Load += new System.EventHandler(this.frmLightBar_Load);
-            this.Resize += new System.EventHandler(this.frmMain_Resize);
+            this.Resize += new System.EventHandler(this.frmLightBar_Resize);
             ((System.ComponentModel.ISupportInitialize)(this.grpColours)).EndInit();
             this.grpColours.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.lstColours)).EndInit();

@@ -301,7 +301,7 @@ namespace LightBarSystem
             }
         }
 
-        private void frmMain_Resize(object sender, EventArgs e)
+        private void frmLightBar_Resize(object sender, EventArgs e)
         {
         }
 
