@@ -109,11 +109,7 @@ namespace LightBarSystem.Tests
                     LightBar made = lb.MakeLightBar();
                     Assert.Equal(Enumerable.Repeat(3, made.LampColor2.Length), made.LampColor2);
                     // A write that fails (a folder stands at the file's path) keeps the designer open.
-                    File.Delete(file);
-                    Directory.CreateDirectory(file);
-                    Ui.Click(lb, "cmdSaveAndExit");
-                    afterFailedSave = lb.DialogResult;
-                    Directory.Delete(file);
+                    afterFailedSave = TestData.SaveAndExitFailing(lb, file);
                     Ui.Click(lb, "cmdQuit");
                 });
                 ui.Box(DialogResult.OK);

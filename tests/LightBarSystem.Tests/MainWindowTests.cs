@@ -72,6 +72,15 @@ namespace LightBarSystem.Tests
             sa.Save(Settings.STAND_ALONE_DATAPATH, name);
         }
 
+        /// <summary>In the stand-alone editor, presses an input of one program slot (4 to 14) and picks program in its drop-down.</summary>
+        private static void PickProgram(frmStandalone d, int input, string program)
+        {
+            inpLBControl inputs = Ui.Get<inpLBControl>(d, "inpLBControl1");
+            inputs.SelectedButton = inputs.Buttons[input];
+            RadDropDownList programs = Ui.Get<RadDropDownList>(d, "cboLightBarProgram");
+            programs.SelectedIndex = programs.Items.IndexOf(program);
+        }
+
         private static void WriteBarWithProgram(string bar, string program)
         {
             TestData.WriteBar(bar, 4, 2);
@@ -169,10 +178,7 @@ namespace LightBarSystem.Tests
                 });
                 ui.Answer<frmStandalone>(d =>
                 {
-                    inpLBControl inputs = Ui.Get<inpLBControl>(d, "inpLBControl1");
-                    inputs.SelectedButton = inputs.Buttons[4];
-                    RadDropDownList programs = Ui.Get<RadDropDownList>(d, "cboLightBarProgram");
-                    programs.SelectedIndex = programs.Items.IndexOf("Cruise");
+                    PickProgram(d, 4, "Cruise");
                     Ui.Get<Control>(d, "txtPriority").Text = "7";
                     Ui.Click(d, "cmdSaveAndExit");
                 });
@@ -342,17 +348,10 @@ namespace LightBarSystem.Tests
                 Select(f, "mw edit sa");
                 ui.Answer<frmStandalone>(d =>
                 {
-                    inpLBControl inputs = Ui.Get<inpLBControl>(d, "inpLBControl1");
-                    inputs.SelectedButton = inputs.Buttons[6];
-                    RadDropDownList programs = Ui.Get<RadDropDownList>(d, "cboLightBarProgram");
-                    programs.SelectedIndex = programs.Items.IndexOf("Cruise");
+                    PickProgram(d, 6, "Cruise");
                     Ui.Get<RadCheckBox>(d, "chkDimmed").Checked = true;
                     // A write that fails (a folder stands at the file's path) keeps the editor open.
-                    File.Delete(file);
-                    Directory.CreateDirectory(file);
-                    Ui.Click(d, "cmdSaveAndExit");
-                    afterFailedSave = d.DialogResult;
-                    Directory.Delete(file);
+                    afterFailedSave = TestData.SaveAndExitFailing(d, file);
                     Ui.Click(d, "cmdSave");
                     Ui.Click(d, "cmdExport");
                     Ui.Click(d, "cmdQuit");
@@ -393,10 +392,7 @@ namespace LightBarSystem.Tests
                 Select(f, "mw play sa");
                 ui.Answer<frmStandalone>(d =>
                 {
-                    inpLBControl inputs = Ui.Get<inpLBControl>(d, "inpLBControl1");
-                    inputs.SelectedButton = inputs.Buttons[4];
-                    RadDropDownList programs = Ui.Get<RadDropDownList>(d, "cboLightBarProgram");
-                    programs.SelectedIndex = programs.Items.IndexOf("Wide");
+                    PickProgram(d, 4, "Wide");
                     LightBarControl bar = Ui.Get<LightBarControl>(d, "lightBarControl");
                     Ui.Click(d, "cmdPlay");
                     for (int tick = 0; tick < 100 && !lit; tick++)

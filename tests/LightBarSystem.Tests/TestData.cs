@@ -102,6 +102,19 @@ namespace LightBarSystem.Tests
         }
 
         /// <summary>
+        /// Presses an editor's Save and Exit while a folder stands at its file's path, so the write
+        /// fails, and gives the editor's DialogResult afterwards; the folder is then taken away.
+        /// </summary>
+        public static System.Windows.Forms.DialogResult SaveAndExitFailing(System.Windows.Forms.Form editor, string file)
+        {
+            File.Delete(file);
+            Directory.CreateDirectory(file);
+            Ui.Click(editor, "cmdSaveAndExit");
+            Directory.Delete(file);
+            return editor.DialogResult;
+        }
+
+        /// <summary>
         /// Checks every line of an export: each line but the last ends in "^crc" of its own text,
         /// and the last is "Z|crc" of all those texts in turn.
         /// </summary>
