@@ -982,11 +982,11 @@ namespace LightBarSystem
 
         /// <summary>
         /// The new group is inserted just before the selected node, in the same program or
-        /// sequence. Program nodes are ignored.
+        /// sequence. Program nodes, or no selection, are ignored.
         /// </summary>
         private void mnuInsert_Click(object sender, EventArgs e)
         {
-            if (trvPrograms.SelectedNode.Level != 0)
+            if (trvPrograms.SelectedNode != null && trvPrograms.SelectedNode.Level != 0)
                 trvPrograms.SelectedNode.Parent.Nodes.Insert(trvPrograms.SelectedNode.Index, MakeGroupNode());
         }
 

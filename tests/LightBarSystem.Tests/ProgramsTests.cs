@@ -146,6 +146,9 @@ namespace LightBarSystem.Tests
                 RadTreeView tree = Ui.Get<RadTreeView>(f, "trvPrograms");
                 Control panel = Ui.Get<Control>(f, "pnlProperties");
 
+                // Insert from the tree's menu with no node selected does nothing.
+                Ui.Click(f, "mnuInsert");
+                Assert.Empty(tree.Nodes);
                 Ui.Click(f, "cmdNewProgram");
                 Ui.Click(f, "cmdNewGroup");
                 Assert.Equal("Lamp_Group_1", tree.SelectedNode.Text);
